@@ -1,0 +1,16 @@
+using System.ServiceModel;
+using Dynamics.Ax.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Services;
+
+namespace Microsoft.Dynamics.Ax.Services
+{
+    /// <summary>
+    /// Empty reply, so any outcome of the order check reaches the caller only through faults or
+    /// headers.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class InterCompanyCheckOrderServiceCheckOrderResponse
+    {
+    }
+}

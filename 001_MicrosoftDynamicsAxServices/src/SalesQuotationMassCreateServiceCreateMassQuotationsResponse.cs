@@ -1,0 +1,15 @@
+using System.ServiceModel;
+using Dynamics.Ax.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Services;
+
+namespace Microsoft.Dynamics.Ax.Services
+{
+    /// <summary>
+    /// Empty reply, so it confirms only that mass creation returned without a fault.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class SalesQuotationMassCreateServiceCreateMassQuotationsResponse
+    {
+    }
+}
