@@ -49,6 +49,36 @@ namespace Microsoft.Dynamics.Ax.Services
         }
     }
 
+    [System.ServiceModel.MessageContractAttribute()]
+    public class CuesServiceDeleteCueGroupRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public Microsoft.Dynamics.Ax.Services.CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public long cueGroupId;
+        
+        public CuesServiceDeleteCueGroupRequest()
+        {
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute()]
+    public class CuesServiceGetAvailableCuesRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public Microsoft.Dynamics.Ax.Services.CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public long cueGroupId;
+        
+        public CuesServiceGetAvailableCuesRequest()
+        {
+        }
+    }
+    
     /// <summary>
     /// This response has no members, so success is shown only by the absence of a fault.
     /// </summary>
@@ -72,6 +102,21 @@ namespace Microsoft.Dynamics.Ax.Services
         }
     }
 
+    [System.ServiceModel.MessageContractAttribute()]
+    public class CuesServiceGetCueCountRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public Microsoft.Dynamics.Ax.Services.CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public long cueId;
+        
+        public CuesServiceGetCueCountRequest()
+        {
+        }
+    }
+    
     /// <summary>
     /// The count is returned as a long.
     /// </summary>
@@ -120,6 +165,21 @@ namespace Microsoft.Dynamics.Ax.Services
     }
 
     [System.ServiceModel.MessageContractAttribute()]
+    public class CuesServiceGetCueGroupRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public Microsoft.Dynamics.Ax.Services.CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public long cueGroupId;
+        
+        public CuesServiceGetCueGroupRequest()
+        {
+        }
+    }
+    
+    [System.ServiceModel.MessageContractAttribute()]
     public class CuesServiceGetCueGroupResponse   {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
@@ -163,6 +223,21 @@ namespace Microsoft.Dynamics.Ax.Services
         }
     }
 
+    [System.ServiceModel.MessageContractAttribute()]
+    public class CuesServiceGetCueSumRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public Microsoft.Dynamics.Ax.Services.CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public long cueId;
+        
+        public CuesServiceGetCueSumRequest()
+        {
+        }
+    }
+    
     /// <summary>
     /// The sum is returned as a string, not a number, so clients must parse it themselves.
     /// </summary>
@@ -177,6 +252,21 @@ namespace Microsoft.Dynamics.Ax.Services
         }
     }
 
+    [System.ServiceModel.MessageContractAttribute()]
+    public class CuesServiceGetLoadedCueGroupRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public Microsoft.Dynamics.Ax.Services.CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public long cueGroupId;
+        
+        public CuesServiceGetLoadedCueGroupRequest()
+        {
+        }
+    }
+    
     [System.ServiceModel.MessageContractAttribute()]
     public class CuesServiceGetLoadedCueGroupResponse   {
         
@@ -396,6 +486,21 @@ namespace Microsoft.Dynamics.Ax.Services
         }
     }
 
+    [System.ServiceModel.MessageContractAttribute()]
+    public class CuesServiceUpdateCueGroupRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public Microsoft.Dynamics.Ax.Services.CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public global::Dynamics.Ax.Application.CueGroupData cueGroup;
+        
+        public CuesServiceUpdateCueGroupRequest()
+        {
+        }
+    }
+    
     /// <summary>
     /// This response has no members, so a successful update returns an empty body.
     /// </summary>
@@ -408,7 +513,7 @@ namespace Microsoft.Dynamics.Ax.Services
 }
 namespace Microsoft.Dynamics.Ax.Services
 {
-    using Microsoft.Dynamics.Ax.Metadata.Serialization;
+    using Microsoft.Dynamics.AX.Framework.Services;
     using System.ServiceModel;
     
     
