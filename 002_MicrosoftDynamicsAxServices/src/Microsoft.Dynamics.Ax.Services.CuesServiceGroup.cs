@@ -647,6 +647,9 @@ namespace Microsoft.Dynamics.Ax.Services
     
             knownTypesList.Add(typeof(global::Dynamics.Ax.Application.CueData));
             knownTypesList.Add(typeof(global::Dynamics.Ax.Application.CueGroupData));
+            knownTypesList.Add(typeof(AifEntityKeyList));
+            knownTypesList.Add(typeof(RetailLoyCust));
+            knownTypesList.Add(typeof(RetailStores));
 
             return knownTypesList;
         }

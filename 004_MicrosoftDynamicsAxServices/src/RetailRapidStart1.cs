@@ -15,6 +15,7 @@ namespace Microsoft.Dynamics.Ax.Services
     using System.Xml.Serialization.Configuration;
     using System.Runtime.Serialization.Configuration;
     using System.Diagnostics.CodeAnalysis;
+    using Microsoft.Dynamics.AX.Framework.Services;
 
     /// <summary>
     /// Request message for Create operation.
