@@ -650,6 +650,11 @@ namespace Microsoft.Dynamics.Ax.Services
             knownTypesList.Add(typeof(AifEntityKeyList));
             knownTypesList.Add(typeof(RetailLoyCust));
             knownTypesList.Add(typeof(RetailStores));
+            knownTypesList.Add(typeof(AifDocumentPaging));
+            knownTypesList.Add(typeof(AifEntityKeyPage));
+            knownTypesList.Add(typeof(AifQueryCriteria));
+            knownTypesList.Add(typeof(BankStmt));
+            knownTypesList.Add(typeof(BankStmtISO));
 
             return knownTypesList;
         }

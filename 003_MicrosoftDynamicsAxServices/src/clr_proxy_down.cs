@@ -30,26 +30,6 @@ namespace Microsoft.Dynamics.Ax.Services
     }
     
     /// <summary>
-    /// The <c>AifEntityKeyList</c> class.
-    /// </summary>
-    [XmlRoot(IsNullable = false)]
-    [XmlSchemaProviderAttribute("Schema")]
-    public class AifEntityKeyList : Microsoft.Dynamics.Ax.Services.DataObject
-    {
-        /// <summary>
-        /// Binding function requered by WCF. 
-        /// </summary>
-        /// <param name="xs">Schema set.</param>
-        /// <returns>Qualifed name.</returns>
-        public static XmlQualifiedName Schema(XmlSchemaSet xs)
-        {
-            System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-            // The returned qualified name is used as the XML type of this class in the schema set.
-            return Microsoft.Dynamics.Ax.Services.DataObject.GetSchema(executingAssembly, "EntityKeyList", "EntityKeyList", "http://schemas.microsoft.com/dynamics/2006/02/documents/EntityKeyList", xs);
-        }
-    }
-    
-    /// <summary>
     /// The <c>AifEntityKeyPage</c> class.
     /// </summary>
     [XmlRoot(IsNullable = false)]

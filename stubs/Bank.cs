@@ -1,0 +1,164 @@
+// Stand-in for the application server: the application's bank statement document services (part
+// 003), with their statements kept in memory for the life of the process.
+namespace Microsoft.Dynamics.AX.Framework.Services
+{
+    using System;
+
+    public static partial class Helper
+    {
+        /// <summary>A date and time of a message as the application's UTC date and time.</summary>
+        public static DateTime GetAxDateTime(DateTime value)
+        {
+            return value.Kind == DateTimeKind.Local ? value.ToUniversalTime() : DateTime.SpecifyKind(value, DateTimeKind.Utc);
+        }
+    }
+}
+
+namespace Dynamics.Ax.Application
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Xml.Linq;
+
+    public class BankStmt : ApplicationDocument
+    {
+    }
+
+    public class BankStmtISO : ApplicationDocument
+    {
+    }
+
+    public class AifEntityKeyPage : ApplicationDocument
+    {
+    }
+
+    // Query criteria, read in this form (a document matches when, for every criteria element, an
+    // element of it named FieldName holds Value1; Equal is the only operator):
+    // <QueryCriteria xmlns=".../2006/02/documents/QueryCriteria">
+    //   <CriteriaElement><FieldName>F</FieldName><Operator>Equal</Operator><Value1>V</Value1></CriteriaElement>...
+    // </QueryCriteria>
+    public class AifQueryCriteria : ApplicationDocument
+    {
+        private static readonly XNamespace Ns = "http://schemas.microsoft.com/dynamics/2006/02/documents/QueryCriteria";
+
+        public static Func<XElement, bool> Matcher(AifQueryCriteria criteria)
+        {
+            if (criteria == null || criteria.Xml == null)
+            {
+                throw StandIn.Error("The query criteria are empty.");
+            }
+            List<KeyValuePair<string, string>> fields = criteria.Xml.Elements(Ns + "CriteriaElement").Select(element =>
+            {
+                string op = (string)element.Element(Ns + "Operator") ?? "Equal";
+                if (op != "Equal")
+                {
+                    throw StandIn.Error("Operator '" + op + "' is not supported.");
+                }
+                return new KeyValuePair<string, string>(StandIn.Require((string)element.Element(Ns + "FieldName"), "FieldName"), (string)element.Element(Ns + "Value1") ?? "");
+            }).ToList();
+            return document => fields.All(field => document.Descendants().Any(e => e.Name.LocalName == field.Key && e.Value == field.Value));
+        }
+    }
+
+    // Paging, read in this form (the PageSize keys after Bookmark, the RecId of the last key seen;
+    // without a page size all of them, without a bookmark from the first):
+    // <DocumentPaging xmlns=".../2011/02/documents/DocumentPaging"><PageSize>n</PageSize><Bookmark>RecId</Bookmark></DocumentPaging>
+    // The page is <EntityKeyPage xmlns=".../2011/02/documents/EntityKeyPage"> holding the EntityKeyList of its keys.
+    public class AifDocumentPaging : ApplicationDocument
+    {
+        private static readonly XNamespace Ns = "http://schemas.microsoft.com/dynamics/2011/02/documents/DocumentPaging";
+        private static readonly XNamespace PageNs = "http://schemas.microsoft.com/dynamics/2011/02/documents/EntityKeyPage";
+
+        public static AifEntityKeyPage Page(AifDocumentPaging paging, IEnumerable<long> recIds)
+        {
+            XElement xml = paging == null ? null : paging.Xml;
+            long bookmark = Number(xml, "Bookmark", 0);
+            long pageSize = Number(xml, "PageSize", int.MaxValue);
+            IEnumerable<long> page = recIds.Where(recId => recId > bookmark).OrderBy(recId => recId).Take((int)Math.Min(pageSize, int.MaxValue));
+            return new AifEntityKeyPage { Xml = new XElement(PageNs + "EntityKeyPage", AifEntityKeyList.For(page).Xml) };
+        }
+
+        private static long Number(XElement paging, string name, long absent)
+        {
+            string text = paging == null ? null : (string)paging.Element(Ns + name);
+            long value;
+            if (string.IsNullOrEmpty(text))
+            {
+                return absent;
+            }
+            if (!long.TryParse(text, out value) || value < 0)
+            {
+                throw StandIn.Error(name + " '" + text + "' is not a number.");
+            }
+            return value;
+        }
+    }
+
+    /// <summary>A bank statement document service: its statements by RecId, with the time each last changed.</summary>
+    public abstract class BankStatementDocuments<TDocument> where TDocument : ApplicationDocument, new()
+    {
+        private readonly DocumentStore statements;
+
+        protected BankStatementDocuments(DocumentStore statements)
+        {
+            this.statements = statements;
+        }
+
+        public AifEntityKeyList Create(TDocument document)
+        {
+            StandIn.Call("create", document);
+            return statements.Create(document);
+        }
+
+        public TDocument Read(AifEntityKeyList entityKeyList)
+        {
+            StandIn.Call("read", entityKeyList);
+            return statements.Read<TDocument>(entityKeyList);
+        }
+
+        /// <summary>One document holding the statements that match; null when none does.</summary>
+        public TDocument Find(AifQueryCriteria queryCriteria)
+        {
+            StandIn.Call("find", queryCriteria);
+            Func<XElement, bool> matches = AifQueryCriteria.Matcher(queryCriteria);
+            return statements.Read<TDocument>(AifEntityKeyList.For(statements.Documents.Where(d => matches(d.Value)).Select(d => d.Key).ToList()));
+        }
+
+        public void Delete(AifEntityKeyList entityKeyList)
+        {
+            StandIn.Call("delete", entityKeyList);
+            statements.Delete(entityKeyList);
+        }
+
+        public AifEntityKeyPage Getkeys(AifDocumentPaging paging)
+        {
+            StandIn.Call("getKeys", paging);
+            return AifDocumentPaging.Page(paging, statements.Documents.Keys);
+        }
+
+        public AifEntityKeyPage Getchangedkeys(AifDocumentPaging paging, DateTime changedDateTime)
+        {
+            StandIn.Call("getChangedKeys", paging, changedDateTime.ToString("o"));
+            return AifDocumentPaging.Page(paging, statements.ChangedAt.Where(c => c.Value >= changedDateTime).Select(c => c.Key));
+        }
+    }
+
+    public class BankStmtService : BankStatementDocuments<BankStmt>
+    {
+        private static readonly DocumentStore Statements = new DocumentStore(31);
+
+        public BankStmtService() : base(Statements)
+        {
+        }
+    }
+
+    public class BankStmtISOService : BankStatementDocuments<BankStmtISO>
+    {
+        private static readonly DocumentStore Statements = new DocumentStore(32);
+
+        public BankStmtISOService() : base(Statements)
+        {
+        }
+    }
+}
