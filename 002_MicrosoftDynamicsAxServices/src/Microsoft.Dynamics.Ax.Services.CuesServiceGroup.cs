@@ -650,6 +650,7 @@ namespace Microsoft.Dynamics.Ax.Services
             knownTypesList.Add(typeof(AifEntityKeyList));
             knownTypesList.Add(typeof(RetailLoyCust));
             knownTypesList.Add(typeof(RetailStores));
+            knownTypesList.Add(typeof(AifQueryCriteria));
 
             return knownTypesList;
         }

@@ -2,6 +2,7 @@ namespace Microsoft.Dynamics.Ax.Services
 {
     using global::Dynamics.Ax.Application;
     using System;
+    using Exception = System.Exception;
     using System.ServiceModel;
     using Microsoft.Dynamics.AX.Framework.Services;
     using Microsoft.Dynamics.Ax.Xpp;
@@ -10,7 +11,6 @@ namespace Microsoft.Dynamics.Ax.Services
     /// <summary>
     /// Class for calling X++ methods on AifGenericDocumentService object.
     /// </summary>
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class AifGDS
     {
         #region Direct methods
