@@ -51,27 +51,6 @@ namespace Microsoft.Dynamics.Ax.Services
     }
     
     /// <summary>
-    /// The <c>AifQueryCriteria</c> class.
-    /// </summary>
-    [XmlRoot(IsNullable = false)]
-    [XmlSchemaProviderAttribute("Schema")]
-    public class AifQueryCriteria : Microsoft.Dynamics.Ax.Services.DataObject
-    {
-        /// <summary>
-        /// Binding function requered by WCF. 
-        /// </summary>
-        /// <param name="xs">Schema set.</param>
-        /// <returns>Qualifed name.</returns>
-        public static XmlQualifiedName Schema(XmlSchemaSet xs)
-        {
-            System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-            // The XmlSchemaProviderAttribute on the class names this method, so renaming it or
-            // changing its static signature stops the serializer from finding the schema.
-            return Microsoft.Dynamics.Ax.Services.DataObject.GetSchema(executingAssembly, "QueryCriteria", "QueryCriteria", "http://schemas.microsoft.com/dynamics/2006/02/documents/QueryCriteria", xs);
-        }
-    }
-    
-    /// <summary>
     /// The <c>BankStmt</c> class.
     /// </summary>
     [XmlRoot(IsNullable = false)]
