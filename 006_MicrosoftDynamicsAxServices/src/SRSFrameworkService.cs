@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using Dynamics.Ax.Application;
-using Microsoft.Dynamics.IntegrationFramework.WebService.Process.Metadata;
-using Microsoft.Dynamics.AX.Xpp.Support;
 
 /// <summary>
 ///		Additional message contracts for the service class.
@@ -11,6 +9,17 @@ using Microsoft.Dynamics.AX.Xpp.Support;
 
 namespace Microsoft.Dynamics.Ax.Services
 {
+	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceAddReportServerConfigurationRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public SRSReportServerConfiguration reportServerConfiguration;
+	}
+
 	/// <summary>
 	/// WCF builds this message from the attributed fields only, so a field without a body or header
 	/// attribute never reaches the wire.
@@ -27,6 +36,17 @@ namespace Microsoft.Dynamics.Ax.Services
 		public bool response;
 	}
 
+	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceClearReportRDLCacheRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public System.Collections.Generic.List<string> reportDesignNames;
+	}
+
 	/// <summary>
 	/// An empty body still gives callers a reply message, so the operation completes as request and
 	/// response rather than one-way.
@@ -34,6 +54,14 @@ namespace Microsoft.Dynamics.Ax.Services
 	[System.ServiceModel.MessageContractAttribute]
 	public class SRSFrameworkServiceClearReportRDLCacheResponse
 	{
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetAccountsForBrowserRoleRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
@@ -49,6 +77,14 @@ namespace Microsoft.Dynamics.Ax.Services
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetAosUtcNowRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
 	public class SRSFrameworkServiceGetAosUtcNowResponse
 	{
 		
@@ -61,11 +97,30 @@ namespace Microsoft.Dynamics.Ax.Services
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetApplicationObjectServersRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
 	public class SRSFrameworkServiceGetApplicationObjectServersResponse
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
 		public System.Collections.Generic.List<SRSApplicationObjectServer> response;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetAssembliesRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public System.Collections.Generic.List<string> vsProjectNames;
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
@@ -77,11 +132,30 @@ namespace Microsoft.Dynamics.Ax.Services
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetEnumNamesRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
 	public class SRSFrameworkServiceGetEnumNamesResponse
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
 		public System.Collections.Generic.List<string> response;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetFullCompanyNameRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public string companyId;
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
@@ -93,11 +167,33 @@ namespace Microsoft.Dynamics.Ax.Services
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetRelationLinkTargetListRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public string tableFieldsListEncodedStr;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
 	public class SRSFrameworkServiceGetRelationLinkTargetListResponse
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
 		public string response;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetReportDataSourcesRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public string dataSourceName;
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
@@ -143,6 +239,17 @@ namespace Microsoft.Dynamics.Ax.Services
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetReportDetailsRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public System.Collections.Generic.List<string> reportNames;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
 	public class SRSFrameworkServiceGetReportDetailsResponse
 	{
 		
@@ -180,11 +287,30 @@ namespace Microsoft.Dynamics.Ax.Services
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetReportMenuItemsRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public string languageId;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
 	public class SRSFrameworkServiceGetReportMenuItemsResponse
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
 		public System.Collections.Generic.List<SRSReportMenuItem> response;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetReportNamesRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
@@ -229,11 +355,30 @@ namespace Microsoft.Dynamics.Ax.Services
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetReportProviderClassesRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
 	public class SRSFrameworkServiceGetReportProviderClassesResponse
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
 		public System.Collections.Generic.List<string> response;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetReportProviderSchemaRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public string reportDataProviderName;
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
@@ -245,11 +390,33 @@ namespace Microsoft.Dynamics.Ax.Services
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceGetReportServerConfigurationsRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public System.Collections.Generic.List<string> configurationIdList;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
 	public class SRSFrameworkServiceGetReportServerConfigurationsResponse
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
 		public System.Collections.Generic.List<SRSReportServerConfiguration> response;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceIsReportDesignDisabledRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public string outputMenuItemName;
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
@@ -261,11 +428,33 @@ namespace Microsoft.Dynamics.Ax.Services
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceIsTrustedUserAccountRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public string domainAccountName;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
 	public class SRSFrameworkServiceIsTrustedUserAccountResponse
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
 		public bool response;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceRemoveDataSourceRangeTimeZoneOffsetRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public string dataSourceRangeValue;
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
@@ -277,6 +466,17 @@ namespace Microsoft.Dynamics.Ax.Services
 		/// </summary>
 		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
 		public string response;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceRemoveReportServerConfigurationRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public string configurationId;
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
@@ -292,11 +492,33 @@ namespace Microsoft.Dynamics.Ax.Services
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceUpdateReportDataSourceRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public SRSReportDataSource reportDataSource;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
 	public class SRSFrameworkServiceUpdateReportDataSourceResponse
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
 		public bool response;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
+	public class SRSFrameworkServiceUpdateReportServerConfigurationRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public SRSReportServerConfiguration reportServerConfiguration;
 	}
 
 	[System.ServiceModel.MessageContractAttribute]

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.ServiceModel;
 using Dynamics.Ax.Application;
-using Microsoft.Dynamics.IntegrationFramework.WebService.Process.Metadata;
-using Microsoft.Dynamics.AX.Xpp.Support;
 
 /// <summary>
 ///		Additional message contracts for the service class.
@@ -90,6 +88,17 @@ namespace Microsoft.Dynamics.Ax.Services
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
+	public class SSASFrameworkServiceGetAnalysisServerConfigurationsRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+		public List<string> configurationIdList;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
 	public class SSASFrameworkServiceGetAnalysisServerConfigurationsResponse
 	{
 		
@@ -98,11 +107,27 @@ namespace Microsoft.Dynamics.Ax.Services
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
+	public class SSASFrameworkServiceGetAnalysisServicesDatabasesRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
 	public class SSASFrameworkServiceGetAnalysisServicesDatabasesResponse
 	{
 		
 		[System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
 		public List<BIAnalysisServicesDatabaseInfo> response;
+	}
+
+	[System.ServiceModel.MessageContractAttribute]
+	public class SSASFrameworkServiceGetAnalysisServicesProjectsRequest
+	{
+		
+		[System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+		public CallContext context;
 	}
 
 	[System.ServiceModel.MessageContractAttribute]
