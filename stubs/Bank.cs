@@ -1,19 +1,5 @@
 // Stand-in for the application server: the application's bank statement document services (part
 // 003), with their statements kept in memory for the life of the process.
-namespace Microsoft.Dynamics.AX.Framework.Services
-{
-    using System;
-
-    public static partial class Helper
-    {
-        /// <summary>A date and time of a message as the application's UTC date and time.</summary>
-        public static DateTime GetAxDateTime(DateTime value)
-        {
-            return value.Kind == DateTimeKind.Local ? value.ToUniversalTime() : DateTime.SpecifyKind(value, DateTimeKind.Utc);
-        }
-    }
-}
-
 namespace Dynamics.Ax.Application
 {
     using System;
@@ -140,7 +126,7 @@ namespace Dynamics.Ax.Application
         public AifEntityKeyPage Getchangedkeys(AifDocumentPaging paging, DateTime changedDateTime)
         {
             StandIn.Call("getChangedKeys", paging, changedDateTime.ToString("o"));
-            return AifDocumentPaging.Page(paging, statements.ChangedAt.Where(c => c.Value >= changedDateTime).Select(c => c.Key));
+            return AifDocumentPaging.Page(paging, statements.ChangedAt.Where(c => c.Value >= changedDateTime.ToUniversalTime()).Select(c => c.Key));
         }
     }
 

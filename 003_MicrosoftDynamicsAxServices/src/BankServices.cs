@@ -26,7 +26,7 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(svc);
                 }
-                aif_response.response = ((AifEntityKeyPage)Helper.GetDotNetDataObject(svc.Getchangedkeys(((global::Dynamics.Ax.Application.AifDocumentPaging)Helper.GetAxDataObject(getChangedKeysRequest._paging, typeof(global::Dynamics.Ax.Application.AifDocumentPaging))), Helper.GetAxDateTime(getChangedKeysRequest._changedDateTime)), typeof(AifEntityKeyPage)));
+                aif_response.response = ((AifEntityKeyPage)Helper.GetDotNetDataObject(svc.Getchangedkeys(((global::Dynamics.Ax.Application.AifDocumentPaging)Helper.GetAxDataObject(getChangedKeysRequest._paging, typeof(global::Dynamics.Ax.Application.AifDocumentPaging))), getChangedKeysRequest._changedDateTime), typeof(AifEntityKeyPage)));
                 if (ServiceHelper.IntegrationEnabled == true)
                 {
                     interceptor.Afterserviceoperation(svc);
@@ -536,7 +536,7 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(svc);
                 }
-                aif_response.response = ((AifEntityKeyPage)Helper.GetDotNetDataObject(svc.Getchangedkeys(((global::Dynamics.Ax.Application.AifDocumentPaging)Helper.GetAxDataObject(getChangedKeysRequest._paging, typeof(global::Dynamics.Ax.Application.AifDocumentPaging))), Helper.GetAxDateTime(getChangedKeysRequest._changedDateTime)), typeof(AifEntityKeyPage)));
+                aif_response.response = ((AifEntityKeyPage)Helper.GetDotNetDataObject(svc.Getchangedkeys(((global::Dynamics.Ax.Application.AifDocumentPaging)Helper.GetAxDataObject(getChangedKeysRequest._paging, typeof(global::Dynamics.Ax.Application.AifDocumentPaging))), getChangedKeysRequest._changedDateTime), typeof(AifEntityKeyPage)));
                 if (ServiceHelper.IntegrationEnabled == true)
                 {
                     interceptor.Afterserviceoperation(svc);
