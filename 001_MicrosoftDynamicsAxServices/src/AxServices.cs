@@ -1,17 +1,25 @@
 namespace Microsoft.Dynamics.Ax.Services {
         using System;
         using System.Collections.Generic;
-        using Microsoft.Dynamics.AX.Framework.Tracing.DataActivityTracing;
         using System.ServiceModel;
         using System.ServiceModel.Dispatcher;
         using System.Xml.Serialization;
-        using Microsoft.Dynamics.Framework.Management.ServerConfiguration;
         using System.Xml.Schema;
         using System.Web.Services;
         using System.Web.Services.Protocols;
         using global::Dynamics.Ax.Application;
         
         
+    [System.ServiceModel.MessageContract()]
+    public partial class SysWorkflowConfigurationServiceGetDocumentFieldListRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMember(Order = 1)]
+        public string _workflowTypeName;
+    }
+    
     [System.ServiceModel.MessageContract()]
     public partial class SysWorkflowConfigurationServiceGetDocumentFieldListResponse {
         
@@ -21,6 +29,16 @@ namespace Microsoft.Dynamics.Ax.Services {
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Order = 1)]
         public SysWorkflowConfigurationStringList response;
+    }
+    
+    [System.ServiceModel.MessageContract()]
+    public partial class SysWorkflowConfigurationServiceGetElementListRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMember(Order = 1)]
+        public string document;
     }
     
     [System.ServiceModel.MessageContract()]
@@ -65,6 +83,16 @@ namespace Microsoft.Dynamics.Ax.Services {
     }
     
     [System.ServiceModel.MessageContract()]
+    public partial class SysWorkflowConfigurationServiceGetEmailListRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMember(Order = 1)]
+        public string _workflowTypeName;
+    }
+    
+    [System.ServiceModel.MessageContract()]
     public partial class SysWorkflowConfigurationServiceGetEmailListResponse {
         
         [System.ServiceModel.MessageBodyMember(Order = 1)]
@@ -99,6 +127,13 @@ namespace Microsoft.Dynamics.Ax.Services {
         
         [System.ServiceModel.MessageBodyMember(Order = 1)]
         public SysWorkflowConfigurationData response;
+    }
+    
+    [System.ServiceModel.MessageContract()]
+    public partial class SysWorkflowConfigurationServiceGetLanguageListRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
     }
     
     [System.ServiceModel.MessageContract()]
@@ -142,6 +177,13 @@ namespace Microsoft.Dynamics.Ax.Services {
     }
     
     [System.ServiceModel.MessageContract()]
+    public partial class SysWorkflowConfigurationServiceGetLineItemWorkflowRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+    }
+    
+    [System.ServiceModel.MessageContract()]
     public partial class SysWorkflowConfigurationServiceGetLineItemWorkflowResponse {
         
         [System.ServiceModel.MessageBodyMember(Order = 1)]
@@ -166,6 +208,16 @@ namespace Microsoft.Dynamics.Ax.Services {
         
         [System.ServiceModel.MessageBodyMember(Order = 1)]
         public SysWorkflowConfigurationData response;
+    }
+    
+    [System.ServiceModel.MessageContract()]
+    public partial class SysWorkflowConfigurationServiceGetProviderListRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMember(Order = 1)]
+        public string templateTypeName;
     }
     
     [System.ServiceModel.MessageContract()]
@@ -229,10 +281,27 @@ namespace Microsoft.Dynamics.Ax.Services {
     }
     
     [System.ServiceModel.MessageContract()]
+    public partial class SysWorkflowConfigurationServiceGetSubWorkflowMetaDataRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMember(Order = 1)]
+        public string templateTypeName;
+    }
+    
+    [System.ServiceModel.MessageContract()]
     public partial class SysWorkflowConfigurationServiceGetSubWorkflowMetaDataResponse {
         
         [System.ServiceModel.MessageBodyMember(Order = 1)]
         public SysWorkflowDictSubWorkflow response;
+    }
+    
+    [System.ServiceModel.MessageContract()]
+    public partial class SysWorkflowConfigurationServiceGetSubWorkflowRelationRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
     }
     
     [System.ServiceModel.MessageContract()]
@@ -290,10 +359,27 @@ namespace Microsoft.Dynamics.Ax.Services {
     }
     
     [System.ServiceModel.MessageContract()]
+    public partial class SysWorkflowConfigurationServiceGetTemplateListRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+    }
+    
+    [System.ServiceModel.MessageContract()]
     public partial class SysWorkflowConfigurationServiceGetTemplateListResponse {
         
         [System.ServiceModel.MessageBodyMember(Order = 1)]
         public SysWorkflowDictElementList response;
+    }
+    
+    [System.ServiceModel.MessageContract()]
+    public partial class SysWorkflowConfigurationServiceGetTemplateRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMember(Order = 1)]
+        public string _workflowTypeName;
     }
     
     [System.ServiceModel.MessageContract()]
@@ -324,10 +410,27 @@ namespace Microsoft.Dynamics.Ax.Services {
     }
     
     [System.ServiceModel.MessageContract()]
+    public partial class SysWorkflowConfigurationServiceGetUserListRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+    }
+    
+    [System.ServiceModel.MessageContract()]
     public partial class SysWorkflowConfigurationServiceGetUserListResponse {
         
         [System.ServiceModel.MessageBodyMember(Order = 1)]
         public SysWorkflowConfigurationStringList response;
+    }
+    
+    [System.ServiceModel.MessageContract()]
+    public partial class SysWorkflowConfigurationServiceMakeActiveRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMember(Order = 1)]
+        public System.Guid _configurationId;
     }
     
     [System.ServiceModel.MessageContract()]
@@ -339,6 +442,16 @@ namespace Microsoft.Dynamics.Ax.Services {
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Order = 1)]
         public bool response;
+    }
+    
+    [System.ServiceModel.MessageContract()]
+    public partial class SysWorkflowConfigurationServiceMakeDefaultRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMember(Order = 1)]
+        public string sequenceNumber;
     }
     
     [System.ServiceModel.MessageContract()]
@@ -387,6 +500,16 @@ namespace Microsoft.Dynamics.Ax.Services {
         /// </summary>
         [System.ServiceModel.MessageBodyMember(Order = 1)]
         public string response;
+    }
+    
+    [System.ServiceModel.MessageContract()]
+    public partial class WMSLocationLoadServiceSumUpLoadRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMember(Order = 1)]
+        public WMSLocationLoadDataContract _dataContract;
     }
     
     [System.ServiceModel.MessageContract()]

@@ -5,6 +5,16 @@ using Microsoft.Dynamics.Ax.Services;
 
 namespace Microsoft.Dynamics.Ax.Services
 {
+    [System.ServiceModel.MessageContractAttribute()]
+    public class FinancialDimensionValidationServiceValidateBudgetAccountRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public BudgetAccountValidationContract _budgetAccountValidationContract;
+    }
+
     /// <summary>
     /// The reply carries a single boolean in its body, the result of validating the budget account.
     /// </summary>
@@ -15,6 +25,16 @@ namespace Microsoft.Dynamics.Ax.Services
         public bool response;
     }
 
+    [System.ServiceModel.MessageContractAttribute()]
+    public class FinancialDimensionValidationServiceValidateBudgetPlanningAccountRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public BudgetPlanningValidationContract _budgetPlanningValidationContract;
+    }
+
     /// <summary>
     /// Single boolean body member with the same shape as the budget account reply.
     /// </summary>
@@ -23,6 +43,16 @@ namespace Microsoft.Dynamics.Ax.Services
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
         public bool response;
+    }
+
+    [System.ServiceModel.MessageContractAttribute()]
+    public class FinancialDimensionValidationServiceValidateLedgerAccountRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public LedgerAccountValidationContract _ledgerAccountValidationContract;
     }
 
     /// <summary>

@@ -5,6 +5,16 @@ using Microsoft.Dynamics.Ax.Services;
 
 namespace Microsoft.Dynamics.Ax.Services
 {
+    [System.ServiceModel.MessageContractAttribute()]
+    public class HcmWorkerEligibilityEngineServiceRunEligibilityProcessRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public string _enrollmentGroupId;
+    }
+
     /// <summary>
     /// Empty reply, so the caller learns only that the eligibility process returned without a
     /// fault.

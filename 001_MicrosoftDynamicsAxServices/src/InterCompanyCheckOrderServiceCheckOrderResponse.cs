@@ -5,6 +5,13 @@ using Microsoft.Dynamics.Ax.Services;
 
 namespace Microsoft.Dynamics.Ax.Services
 {
+    [System.ServiceModel.MessageContractAttribute()]
+    public class InterCompanyCheckOrderServiceCheckOrderRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+    }
+
     /// <summary>
     /// Empty reply, so any outcome of the order check reaches the caller only through faults or
     /// headers.

@@ -4,6 +4,7 @@ namespace Microsoft.Dynamics.Ax.Services
     using Microsoft.Dynamics.AX.Framework.Services;
     using Microsoft.Dynamics.Ax.Xpp;
     using System;
+    using Exception = System.Exception;
     using System.Reflection;
     using System.ServiceModel;
     using System.Xml.Serialization;

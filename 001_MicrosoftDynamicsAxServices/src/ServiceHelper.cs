@@ -6,6 +6,7 @@ using System.Reflection;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using Dynamics.Ax.Application;
+using Microsoft.Dynamics.AX.Framework.Services;
 
 namespace Microsoft.Dynamics.Ax.Services
 {
@@ -67,6 +68,8 @@ namespace Microsoft.Dynamics.Ax.Services
             knownTypes.Add(typeof(SysWorkflowDictSubWorkflowRelation));
             knownTypes.Add(typeof(SysWorkflowDictTemplate));
             knownTypes.Add(typeof(WMSLocationLoadDataContract));
+            knownTypes.Add(typeof(CueData));
+            knownTypes.Add(typeof(CueGroupData));
             return knownTypes;
         }
 

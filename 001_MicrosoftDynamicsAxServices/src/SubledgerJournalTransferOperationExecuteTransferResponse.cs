@@ -5,6 +5,16 @@ using Microsoft.Dynamics.Ax.Services;
 
 namespace Microsoft.Dynamics.Ax.Services
 {
+    [System.ServiceModel.MessageContractAttribute()]
+    public class SubledgerJournalTransferOperationExecuteTransferRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public SubledgerJournalTransferRequest subledgerJournalTransferRequest;
+    }
+
     /// <summary>
     /// Empty reply, so it confirms only that the transfer returned without a fault.
     /// </summary>

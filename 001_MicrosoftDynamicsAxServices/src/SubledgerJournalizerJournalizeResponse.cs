@@ -5,6 +5,16 @@ using Microsoft.Dynamics.Ax.Services;
 
 namespace Microsoft.Dynamics.Ax.Services
 {
+    [System.ServiceModel.MessageContractAttribute()]
+    public class SubledgerJournalizerJournalizeRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public SubledgerJournalizationRequest subledgerJournalizationRequest;
+    }
+
     /// <summary>
     /// Empty reply, so it confirms only that journalization returned without a fault.
     /// </summary>

@@ -5,6 +5,13 @@ using Microsoft.Dynamics.Ax.Services;
 
 namespace Microsoft.Dynamics.Ax.Services
 {
+    [System.ServiceModel.MessageContractAttribute()]
+    public class SysHelpConfigurationGetHelpServerLocationRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+    }
+
     /// <summary>
     /// The reply carries the location as a single string.
     /// </summary>
@@ -13,6 +20,16 @@ namespace Microsoft.Dynamics.Ax.Services
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
         public string response;
+    }
+
+    [System.ServiceModel.MessageContractAttribute()]
+    public class SysHelpConfigurationSetHelpServerLocationRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public string _helpServerLocation;
     }
 
     /// <summary>

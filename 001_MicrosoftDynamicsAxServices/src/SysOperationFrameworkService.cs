@@ -123,6 +123,16 @@ namespace Microsoft.Dynamics.Ax.Services
     }
 
     [System.ServiceModel.MessageContractAttribute()]
+    public class SysOperationFrameworkServiceValidateDataContractsRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public string packedDataContracts;
+    }
+
+    [System.ServiceModel.MessageContractAttribute()]
     public class SysOperationFrameworkServiceValidateDataContractsResponse
     {
         /// <summary>
@@ -130,6 +140,16 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
         public bool response;
+    }
+
+    [System.ServiceModel.MessageContractAttribute()]
+    public class SysOperationFrameworkServiceWaitForBatchJobCompletionRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public long _recId;
     }
 
     [System.ServiceModel.MessageContractAttribute()]

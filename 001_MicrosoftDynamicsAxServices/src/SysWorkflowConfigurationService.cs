@@ -6,6 +6,13 @@ using Microsoft.Dynamics.Ax.Services;
 
 namespace Microsoft.Dynamics.Ax.Services
 {
+    [System.ServiceModel.MessageContractAttribute()]
+    public class SysWorkflowConfigurationServiceGenerateOutcomeProxyRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+    }
+
     /// <summary>
     /// SysWorkflowDictElementOutcome is in the known types list, so it can be serialized here.
     /// </summary>
@@ -20,6 +27,13 @@ namespace Microsoft.Dynamics.Ax.Services
     }
 
     [System.ServiceModel.MessageContractAttribute()]
+    public class SysWorkflowConfigurationServiceGenerateStringRowProxyRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+    }
+
+    [System.ServiceModel.MessageContractAttribute()]
     public class SysWorkflowConfigurationServiceGenerateStringRowProxyResponse
     {
         /// <summary>
@@ -28,6 +42,16 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
         public global::Dynamics.Ax.Application.SysWorkflowConfigurationStringRow response;
+    }
+
+    [System.ServiceModel.MessageContractAttribute()]
+    public class SysWorkflowConfigurationServiceGetActiveRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public string sequenceNumber;
     }
 
     [System.ServiceModel.MessageContractAttribute()]
@@ -41,6 +65,13 @@ namespace Microsoft.Dynamics.Ax.Services
     }
 
     [System.ServiceModel.MessageContractAttribute()]
+    public class SysWorkflowConfigurationServiceGetCategoryListRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+    }
+
+    [System.ServiceModel.MessageContractAttribute()]
     public class SysWorkflowConfigurationServiceGetCategoryListResponse
     {
         /// <summary>
@@ -48,6 +79,16 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
         public global::Dynamics.Ax.Application.SysWorkflowDictElementList response;
+    }
+
+    [System.ServiceModel.MessageContractAttribute()]
+    public class SysWorkflowConfigurationServiceGetCategoryRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public string _workflowCategoryName;
     }
 
     [System.ServiceModel.MessageContractAttribute()]
@@ -108,6 +149,16 @@ namespace Microsoft.Dynamics.Ax.Services
     }
 
     [System.ServiceModel.MessageContractAttribute()]
+    public class SysWorkflowConfigurationServiceGetDataAreaRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public string sequenceNumber;
+    }
+
+    [System.ServiceModel.MessageContractAttribute()]
     public class SysWorkflowConfigurationServiceGetDataAreaResponse
     {
         /// <summary>
@@ -115,6 +166,16 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
         public string response;
+    }
+
+    [System.ServiceModel.MessageContractAttribute()]
+    public class SysWorkflowConfigurationServiceGetDefaultRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Name="CallContext", Namespace="http://schemas.microsoft.com/dynamics/2010/01/datacontracts")]
+        public CallContext context;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public string workflowTypeName;
     }
 
     [System.ServiceModel.MessageContractAttribute()]
