@@ -61,7 +61,8 @@ namespace Dynamics.Ax.Application
         public bool Waitforbatchjobcompletion(long recId)
         {
             StandIn.Call("Waitforbatchjobcompletion", recId);
-            return StandIn.Require(recId) != 0;
+            StandIn.Require(recId);
+            return true;
         }
 
         /// <summary>From its defaults a controller keeps no state.</summary>

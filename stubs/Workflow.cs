@@ -89,10 +89,10 @@ namespace Dynamics.Ax.Application
         [DataMember] public List<SysWorkflowDictElement> Elements;
     }
 
+    /// <summary>An outcome of an element; the services only hand out blank ones.</summary>
     [DataContract]
     public class SysWorkflowDictElementOutcome
     {
-        [DataMember] public string Name;
     }
 
     /// <summary>Rows of workflow type and the line-item workflow type it runs.</summary>
