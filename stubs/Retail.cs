@@ -12,7 +12,7 @@ namespace Dynamics.Ax.Application
 
     public class RetailLoyaltyCustomerService
     {
-        private static readonly DocumentStore Customers = new DocumentStore(3);
+        private static readonly DocumentStore Customers = new DocumentStore(41);
 
         public AifEntityKeyList Create(RetailLoyCust retailLoyCust)
         {
@@ -35,7 +35,7 @@ namespace Dynamics.Ax.Application
 
     public class RetailStoresService
     {
-        private static readonly DocumentStore Stores = new DocumentStore(4);
+        private static readonly DocumentStore Stores = new DocumentStore(42);
 
         public AifEntityKeyList Create(RetailStores retailStores)
         {

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using Dynamics.Ax.Application;
+using Microsoft.Dynamics.AX.Framework.Services;
 
 namespace Microsoft.Dynamics.Ax.Services
 {
@@ -67,6 +68,16 @@ namespace Microsoft.Dynamics.Ax.Services
             knownTypes.Add(typeof(SysWorkflowDictSubWorkflowRelation));
             knownTypes.Add(typeof(SysWorkflowDictTemplate));
             knownTypes.Add(typeof(WMSLocationLoadDataContract));
+            knownTypes.Add(typeof(CueData));
+            knownTypes.Add(typeof(CueGroupData));
+            knownTypes.Add(typeof(AifEntityKeyList));
+            knownTypes.Add(typeof(RetailLoyCust));
+            knownTypes.Add(typeof(RetailStores));
+            knownTypes.Add(typeof(AifDocumentPaging));
+            knownTypes.Add(typeof(AifEntityKeyPage));
+            knownTypes.Add(typeof(AifQueryCriteria));
+            knownTypes.Add(typeof(BankStmt));
+            knownTypes.Add(typeof(BankStmtISO));
             return knownTypes;
         }
 
