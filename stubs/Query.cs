@@ -90,20 +90,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    /// <summary>An X++ array: values of one base type.</summary>
-    public class Array
+    /// <summary>An X++ array: values of one base type, converted as a list is.</summary>
+    public class Array : List
     {
-        public readonly Types ItemType;
-        public readonly System.Collections.Generic.List<object> Items = new System.Collections.Generic.List<object>();
-
-        public Array(Types itemType)
+        public Array(Types itemType) : base(itemType)
         {
-            ItemType = itemType;
-        }
-
-        public static System.Collections.Generic.List<T> XppCollectionToDotNetCollection<T>(Array array)
-        {
-            return array == null ? null : array.Items.ConvertAll(item => (T)item);
         }
     }
 }
