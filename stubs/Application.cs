@@ -166,6 +166,26 @@ namespace Dynamics.Ax.Application
             return value;
         }
 
+        /// <summary>An argument not given (null) is an error.</summary>
+        public static T Given<T>(T value, string name) where T : class
+        {
+            if (value == null)
+            {
+                throw Error(name + " is empty.");
+            }
+            return value;
+        }
+
+        /// <summary>A record id of 0 is an error.</summary>
+        public static long Require(long recId)
+        {
+            if (recId == 0)
+            {
+                throw Error("Record id 0 does not exist.");
+            }
+            return recId;
+        }
+
         /// <summary>Looks an id up in a store; an id it does not hold is an error.</summary>
         public static TValue Find<TKey, TValue>(IDictionary<TKey, TValue> store, TKey key, string name)
         {

@@ -82,51 +82,35 @@ namespace Dynamics.Ax.Application
     }
 
     /// <summary>A bank statement document service: its statements by RecId, with the time each last changed.</summary>
-    public abstract class BankStatementDocuments<TDocument> where TDocument : ApplicationDocument, new()
+    public abstract class BankStatementDocuments<TDocument> : DocumentService<TDocument> where TDocument : ApplicationDocument, new()
     {
-        private readonly DocumentStore statements;
-
-        protected BankStatementDocuments(DocumentStore statements)
+        protected BankStatementDocuments(DocumentStore statements) : base(statements)
         {
-            this.statements = statements;
-        }
-
-        public AifEntityKeyList Create(TDocument document)
-        {
-            StandIn.Call("create", document);
-            return statements.Create(document);
-        }
-
-        public TDocument Read(AifEntityKeyList entityKeyList)
-        {
-            StandIn.Call("read", entityKeyList);
-            return statements.Read<TDocument>(entityKeyList);
         }
 
         /// <summary>One document holding the statements that match; null when none does.</summary>
         public TDocument Find(AifQueryCriteria queryCriteria)
         {
             StandIn.Call("find", queryCriteria);
-            Func<XElement, bool> matches = AifQueryCriteria.Matcher(queryCriteria);
-            return statements.Read<TDocument>(AifEntityKeyList.For(statements.Documents.Where(d => matches(d.Value)).Select(d => d.Key).ToList()));
+            return Documents.Read<TDocument>(Documents.Find(queryCriteria));
         }
 
         public void Delete(AifEntityKeyList entityKeyList)
         {
             StandIn.Call("delete", entityKeyList);
-            statements.Delete(entityKeyList);
+            Documents.Delete(entityKeyList);
         }
 
         public AifEntityKeyPage Getkeys(AifDocumentPaging paging)
         {
             StandIn.Call("getKeys", paging);
-            return AifDocumentPaging.Page(paging, statements.Documents.Keys);
+            return AifDocumentPaging.Page(paging, Documents.Documents.Keys);
         }
 
         public AifEntityKeyPage Getchangedkeys(AifDocumentPaging paging, DateTime changedDateTime)
         {
             StandIn.Call("getChangedKeys", paging, changedDateTime.ToString("o"));
-            return AifDocumentPaging.Page(paging, statements.ChangedAt.Where(c => c.Value >= changedDateTime.ToUniversalTime()).Select(c => c.Key));
+            return AifDocumentPaging.Page(paging, Documents.ChangedAt.Where(c => c.Value >= changedDateTime.ToUniversalTime()).Select(c => c.Key));
         }
     }
 

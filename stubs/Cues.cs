@@ -84,11 +84,7 @@ namespace Dynamics.Ax.Application
         public void Updatecuegroup(CueGroupData cueGroup)
         {
             StandIn.Call("Updatecuegroup", cueGroup == null ? null : (object)cueGroup.RecId);
-            if (cueGroup == null)
-            {
-                throw StandIn.Error("cueGroup is empty.");
-            }
-            StandIn.Find(Groups, cueGroup.RecId, "Cue group");
+            StandIn.Find(Groups, StandIn.Given(cueGroup, "cueGroup").RecId, "Cue group");
             Groups[cueGroup.RecId] = Copy(cueGroup, null);
             StandIn.Changed(CueGroupTable);
         }
@@ -107,11 +103,7 @@ namespace Dynamics.Ax.Application
         {
             StandIn.Call("Savecuepersonalizationrow", cue == null ? null : cue.CueName, cueGroupId);
             List<CueData> cues = StandIn.Find(GroupCues, cueGroupId, "Cue group");
-            if (cue == null)
-            {
-                throw StandIn.Error("cue is empty.");
-            }
-            StandIn.Require(cue.CueName, "CueName");
+            StandIn.Require(StandIn.Given(cue, "cue").CueName, "CueName");
             cues.RemoveAll(c => c.RecId == cue.RecId);
             if (cue.RecId == 0)
             {

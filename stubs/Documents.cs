@@ -134,6 +134,29 @@ namespace Dynamics.Ax.Application
         }
     }
 
+    /// <summary>A document service of the application: creates and reads the documents of its store.</summary>
+    public abstract class DocumentService<TDocument> where TDocument : ApplicationDocument, new()
+    {
+        protected readonly DocumentStore Documents;
+
+        protected DocumentService(DocumentStore documents)
+        {
+            Documents = documents;
+        }
+
+        public AifEntityKeyList Create(TDocument document)
+        {
+            StandIn.Call("create", document);
+            return Documents.Create(document);
+        }
+
+        public TDocument Read(AifEntityKeyList entityKeyList)
+        {
+            StandIn.Call("read", entityKeyList);
+            return Documents.Read<TDocument>(entityKeyList);
+        }
+    }
+
     /// <summary>The documents of one document service, by RecId, with the time each was last changed.</summary>
     public class DocumentStore
     {
@@ -159,6 +182,13 @@ namespace Dynamics.Ax.Application
         {
             List<XElement> documents = AifEntityKeyList.Keys(keys).Select(Get).ToList();
             return documents.Count == 0 ? null : new T { Xml = new XElement(documents[0].Name, documents[0].Attributes(), documents.SelectMany(d => d.Nodes())) };
+        }
+
+        /// <summary>The keys of the documents that meet the criteria.</summary>
+        public AifEntityKeyList Find(AifQueryCriteria criteria)
+        {
+            Func<XElement, bool> matches = AifQueryCriteria.Matcher(criteria);
+            return AifEntityKeyList.For(Documents.Where(document => matches(document.Value)).Select(document => document.Key).ToList());
         }
 
         public void Update(AifEntityKeyList keys, ApplicationDocument document)

@@ -167,27 +167,4 @@ namespace Dynamics.Ax.Application
             StandIn.Require(StandIn.Given(contract, "_custRecurrenceInvoiceDataContract").CustAccount, "CustAccount");
         }
     }
-
-    public static partial class StandIn
-    {
-        /// <summary>An argument not given (null) is an error.</summary>
-        public static T Given<T>(T value, string name) where T : class
-        {
-            if (value == null)
-            {
-                throw Error(name + " is empty.");
-            }
-            return value;
-        }
-
-        /// <summary>A record id of 0 is an error.</summary>
-        public static long Require(long recId)
-        {
-            if (recId == 0)
-            {
-                throw Error("Record id 0 does not exist.");
-            }
-            return recId;
-        }
-    }
 }

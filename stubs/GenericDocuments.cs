@@ -48,26 +48,26 @@ namespace Dynamics.Ax.Application
         public string Find(Query query, AifQueryCriteria _queryCriteria)
         {
             StandIn.Call("Find", query, _queryCriteria);
-            return Text(Store(query).Read<Document>(Matching(Store(query), _queryCriteria)));
+            return Text(Store(query).Read<Document>(Store(query).Find(_queryCriteria)));
         }
 
         public string Findusingcachedquery(Guid _cachedAxdQueryId, AifQueryCriteria _queryCriteria)
         {
             StandIn.Call("Findusingcachedquery", _cachedAxdQueryId, _queryCriteria);
             DocumentStore store = Store(Cached(_cachedAxdQueryId));
-            return Text(store.Read<Document>(Matching(store, _queryCriteria)));
+            return Text(store.Read<Document>(store.Find(_queryCriteria)));
         }
 
         public AifEntityKeyList Findkeys(Query query, AifQueryCriteria _queryCriteria)
         {
             StandIn.Call("Findkeys", query, _queryCriteria);
-            return Matching(Store(query), _queryCriteria);
+            return Store(query).Find(_queryCriteria);
         }
 
         public AifEntityKeyList Findkeysusingcachedquery(Guid _cachedAxdQueryId, AifQueryCriteria _queryCriteria)
         {
             StandIn.Call("Findkeysusingcachedquery", _cachedAxdQueryId, _queryCriteria);
-            return Matching(Store(Cached(_cachedAxdQueryId)), _queryCriteria);
+            return Store(Cached(_cachedAxdQueryId)).Find(_queryCriteria);
         }
 
         public void Update(Query query, AifEntityKeyList _entityKeyList, string _documentXml)
@@ -168,13 +168,6 @@ namespace Dynamics.Ax.Application
         private static string Text(Document document)
         {
             return document == null ? null : document.ToString();
-        }
-
-        /// <summary>The keys of the stored documents that meet the criteria (read as AifQueryCriteria.Matcher says).</summary>
-        private static AifEntityKeyList Matching(DocumentStore store, AifQueryCriteria criteria)
-        {
-            Func<XElement, bool> matches = AifQueryCriteria.Matcher(criteria);
-            return AifEntityKeyList.For(store.Documents.Where(document => matches(document.Value)).Select(document => document.Key).ToList());
         }
     }
 }

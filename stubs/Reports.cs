@@ -128,10 +128,7 @@ namespace Dynamics.Ax.Application
         public string Getreportfullpath(string reportDesignName, string language, SRSReportServerConfiguration reportServerConfiguration)
         {
             StandIn.Call("Getreportfullpath", reportDesignName, language, reportServerConfiguration == null ? null : reportServerConfiguration.ConfigurationId);
-            if (reportServerConfiguration == null)
-            {
-                throw StandIn.Error("reportServerConfiguration is empty.");
-            }
+            StandIn.Given(reportServerConfiguration, "reportServerConfiguration");
             return (reportServerConfiguration.ServerUrl ?? "").TrimEnd('/') + "/" + reportServerConfiguration.ReportFolder + "/" + StandIn.Require(reportDesignName, "reportDesignName");
         }
 
@@ -162,11 +159,7 @@ namespace Dynamics.Ax.Application
         public XppList Getreportdetails(Microsoft.Dynamics.Ax.Xpp.Set reportNames)
         {
             StandIn.Call("Getreportdetails", Show(reportNames == null ? null : reportNames.Items));
-            if (reportNames == null)
-            {
-                throw StandIn.Error("reportNames is empty.");
-            }
-            return XppList.DotNetCollectionToXppCollection(reportNames.Items.Select(name => new SRSReport { Name = Report((string)name) }), Types.Class);
+            return XppList.DotNetCollectionToXppCollection(StandIn.Given(reportNames, "reportNames").Items.Select(name => new SRSReport { Name = Report((string)name) }), Types.Class);
         }
 
         public XppList Getreportdesigns(string reportName, string designName)
@@ -180,10 +173,7 @@ namespace Dynamics.Ax.Application
         public Microsoft.Dynamics.Ax.Xpp.Map Getreportparameters(SRSReportServerConfiguration reportServerConfiguration, string reportName, Microsoft.Dynamics.Ax.Xpp.Map parameterValues)
         {
             StandIn.Call("Getreportparameters", reportServerConfiguration == null ? null : reportServerConfiguration.ConfigurationId, reportName, Show(parameterValues == null ? null : parameterValues.Items.Keys));
-            if (reportServerConfiguration == null)
-            {
-                throw StandIn.Error("reportServerConfiguration is empty.");
-            }
+            StandIn.Given(reportServerConfiguration, "reportServerConfiguration");
             Report(reportName);
             Dictionary<string, SRSReportParameter> parameters = new Dictionary<string, SRSReportParameter>();
             foreach (KeyValuePair<object, object> value in parameterValues == null ? new Dictionary<object, object>() : parameterValues.Items)
@@ -224,11 +214,7 @@ namespace Dynamics.Ax.Application
         public XppList Getassemblies(XppList vsProjectNames)
         {
             StandIn.Call("Getassemblies", Show(vsProjectNames == null ? null : vsProjectNames.Items));
-            if (vsProjectNames == null)
-            {
-                throw StandIn.Error("vsProjectNames is empty.");
-            }
-            return XppList.DotNetCollectionToXppCollection(vsProjectNames.Items.Select(name => new SRSReportAssembly { Name = StandIn.Require((string)name, "vsProjectName") }), Types.Class);
+            return XppList.DotNetCollectionToXppCollection(StandIn.Given(vsProjectNames, "vsProjectNames").Items.Select(name => new SRSReportAssembly { Name = StandIn.Require((string)name, "vsProjectName") }), Types.Class);
         }
 
         /// <summary>The report data providers are the stand-ins' own data contract classes.</summary>

@@ -10,49 +10,35 @@ namespace Dynamics.Ax.Application
     {
     }
 
-    public class RetailLoyaltyCustomerService
+    /// <summary>A retail document service: its documents are created, read and updated.</summary>
+    public abstract class RetailDocuments<TDocument> : DocumentService<TDocument> where TDocument : ApplicationDocument, new()
     {
-        private static readonly DocumentStore Customers = new DocumentStore(41);
-
-        public AifEntityKeyList Create(RetailLoyCust retailLoyCust)
+        protected RetailDocuments(DocumentStore documents) : base(documents)
         {
-            StandIn.Call("create", retailLoyCust);
-            return Customers.Create(retailLoyCust);
         }
 
-        public RetailLoyCust Read(AifEntityKeyList entityKeyList)
+        public void Update(AifEntityKeyList entityKeyList, TDocument document)
         {
-            StandIn.Call("read", entityKeyList);
-            return Customers.Read<RetailLoyCust>(entityKeyList);
-        }
-
-        public void Update(AifEntityKeyList entityKeyList, RetailLoyCust retailLoyCust)
-        {
-            StandIn.Call("update", entityKeyList, retailLoyCust);
-            Customers.Update(entityKeyList, retailLoyCust);
+            StandIn.Call("update", entityKeyList, document);
+            Documents.Update(entityKeyList, document);
         }
     }
 
-    public class RetailStoresService
+    public class RetailLoyaltyCustomerService : RetailDocuments<RetailLoyCust>
+    {
+        private static readonly DocumentStore Customers = new DocumentStore(41);
+
+        public RetailLoyaltyCustomerService() : base(Customers)
+        {
+        }
+    }
+
+    public class RetailStoresService : RetailDocuments<RetailStores>
     {
         private static readonly DocumentStore Stores = new DocumentStore(42);
 
-        public AifEntityKeyList Create(RetailStores retailStores)
+        public RetailStoresService() : base(Stores)
         {
-            StandIn.Call("create", retailStores);
-            return Stores.Create(retailStores);
-        }
-
-        public RetailStores Read(AifEntityKeyList entityKeyList)
-        {
-            StandIn.Call("read", entityKeyList);
-            return Stores.Read<RetailStores>(entityKeyList);
-        }
-
-        public void Update(AifEntityKeyList entityKeyList, RetailStores retailStores)
-        {
-            StandIn.Call("update", entityKeyList, retailStores);
-            Stores.Update(entityKeyList, retailStores);
         }
     }
 }

@@ -6,34 +6,25 @@ namespace Microsoft.Dynamics.Ax.Xpp
     using System.Collections.Generic;
     using System.Data;
     using System.Globalization;
+    using System.Linq;
     using System.Reflection;
     using StandIn = global::Dynamics.Ax.Application.StandIn;
 
-    /// <summary>An X++ set: values of one base type, each held once.</summary>
-    public class Set
+    /// <summary>An X++ set: a list of values of one base type, each held once.</summary>
+    public class Set : List
     {
-        public readonly Types ItemType;
-        public readonly System.Collections.Generic.List<object> Items = new System.Collections.Generic.List<object>();
-
-        public Set(Types itemType)
+        public Set(Types itemType) : base(itemType)
         {
-            ItemType = itemType;
         }
 
-        public static Set DotNetCollectionToXppCollection<T>(IEnumerable<T> collection, Types itemType)
+        public static new Set DotNetCollectionToXppCollection<T>(IEnumerable<T> collection, Types itemType)
         {
             if (collection == null)
             {
                 return null;
             }
             Set set = new Set(itemType);
-            foreach (T item in collection)
-            {
-                if (!set.Items.Contains(item))
-                {
-                    set.Items.Add(item);
-                }
-            }
+            set.Items.AddRange(collection.Distinct().Cast<object>());
             return set;
         }
     }
