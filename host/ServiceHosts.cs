@@ -8,6 +8,7 @@ namespace Host
     using System.ServiceModel.Channels;
     using System.ServiceModel.Description;
     using System.ServiceModel.Dispatcher;
+    using System.Threading;
     using Microsoft.Dynamics.Ax.Services;
 
     /// <summary>
@@ -18,6 +19,8 @@ namespace Host
     {
         public static List<ServiceHost> Open(string baseAddress, bool includeExceptionDetailInFaults)
         {
+            // Mono's pool starts with one worker per core and adds them slowly, while the listeners hold about 60: leave room for them and the calls in flight.
+            ThreadPool.SetMinThreads(128, 128);
             List<ServiceHost> hosts = new List<ServiceHost>();
             IEnumerable<Type> serviceGroups = typeof(CuesServiceGroup).Assembly.GetTypes()
                 .Where(type => typeof(ServiceGroup).IsAssignableFrom(type) && !type.IsAbstract)
