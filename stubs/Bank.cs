@@ -110,7 +110,7 @@ namespace Dynamics.Ax.Application
         public AifEntityKeyPage Getchangedkeys(AifDocumentPaging paging, DateTime changedDateTime)
         {
             StandIn.Call("getChangedKeys", paging, changedDateTime.ToString("o"));
-            return AifDocumentPaging.Page(paging, Documents.ChangedAt.Where(c => c.Value >= changedDateTime.ToUniversalTime()).Select(c => c.Key));
+            return AifDocumentPaging.Page(paging, Documents.ChangedAt.Where(c => c.Value >= (changedDateTime.Kind == DateTimeKind.Local ? changedDateTime.ToUniversalTime() : changedDateTime)).Select(c => c.Key));
         }
     }
 

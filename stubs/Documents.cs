@@ -193,18 +193,20 @@ namespace Dynamics.Ax.Application
 
         public void Update(AifEntityKeyList keys, ApplicationDocument document)
         {
-            foreach (long recId in AifEntityKeyList.Keys(keys))
+            List<long> recIds = AifEntityKeyList.Keys(keys).ToList();
+            recIds.ForEach(recId => Get(recId));
+            foreach (long recId in recIds)
             {
-                Get(recId);
                 Store(recId, document);
             }
         }
 
         public void Delete(AifEntityKeyList keys)
         {
-            foreach (long recId in AifEntityKeyList.Keys(keys))
+            List<long> recIds = AifEntityKeyList.Keys(keys).ToList();
+            recIds.ForEach(recId => Get(recId));
+            foreach (long recId in recIds)
             {
-                Get(recId);
                 Documents.Remove(recId);
                 ChangedAt.Remove(recId);
                 StandIn.Changed(tableId);

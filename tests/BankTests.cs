@@ -59,10 +59,13 @@ namespace Tests
             Assert.Equal(new[] { recIds[0] }, RecIds(getKeys(Page(1, recIds[0] - 1)).Xml));
             Assert.Equal(new[] { recIds[1] }, RecIds(getKeys(Page(10, recIds[0])).Xml));
             Assert.Equal(new[] { recIds[1] }, RecIds(getChangedKeys(Page(10, null), since).Xml));
+            Assert.Equal(new[] { recIds[1] }, RecIds(getChangedKeys(Page(10, null), DateTime.SpecifyKind(since, DateTimeKind.Unspecified)).Xml));
 
             delete(first);
             FaultException<AifFault> fault = Assert.Throws<FaultException<AifFault>>(() => read(first));
             Assert.Contains(fault.Detail.InfologMessageList, m => m.InfologMessageType == InfologMessageType.Error && m.Message == "Document '" + recIds[0] + "' does not exist.");
+            Assert.Throws<FaultException<AifFault>>(() => delete(new AifEntityKeyList { Xml = new XElement(second.Xml.Name, second.Xml.Elements(), first.Xml.Elements()) }));
+            Assert.Equal(new[] { "ST-2" }, ids(read(second)));
         }
 
         private static AifDocumentPaging Page(int pageSize, long? bookmark)

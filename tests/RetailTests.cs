@@ -18,6 +18,11 @@ namespace Tests
             return new XElement(ns + root, new XElement(ns + record, new XElement(ns + field, value)));
         }
 
+        private static AifEntityKeyList Unknown()
+        {
+            return new AifEntityKeyList { Xml = new XElement((XNamespace)"http://schemas.microsoft.com/dynamics/2006/02/documents/EntityKeyList" + "EntityKeyList", new XElement(Keys + "EntityKey", new XElement(Keys + "KeyData", new XElement(Keys + "KeyField", new XElement(Keys + "Field", "RecId"), new XElement(Keys + "Value", "999999"))))) };
+        }
+
         [Fact]
         public void LoyaltyCustomerIsCreatedReadAndUpdated()
         {
@@ -41,14 +46,17 @@ namespace Tests
 
             service.Update(new RetailStoresServiceUpdateRequest { _entityKeyList = keys, _retailStores = new RetailStores { Xml = Document(Stores, "RetailStores", "RetailStoreTable", "StoreNumber", "S-2") } });
             Assert.Equal("S-2", service.Read(new RetailStoresServiceReadRequest { _entityKeyList = keys }).response.Xml.Descendants(Stores + "StoreNumber").Single().Value);
+
+            AifEntityKeyList withUnknown = new AifEntityKeyList { Xml = new XElement(keys.Xml.Name, keys.Xml.Elements(), Unknown().Xml.Elements()) };
+            Server.Fault(service, s => s.Update(new RetailStoresServiceUpdateRequest { _entityKeyList = withUnknown, _retailStores = new RetailStores { Xml = Document(Stores, "RetailStores", "RetailStoreTable", "StoreNumber", "S-3") } }));
+            Assert.Equal("S-2", service.Read(new RetailStoresServiceReadRequest { _entityKeyList = keys }).response.Xml.Descendants(Stores + "StoreNumber").Single().Value);
         }
 
         [Fact]
         public void UnknownKeyComesBackAsFault()
         {
             RetailStoresService service = Server.Channel<RetailStoresService>("RetailRapidStart");
-            AifEntityKeyList unknown = new AifEntityKeyList { Xml = new XElement((XNamespace)"http://schemas.microsoft.com/dynamics/2006/02/documents/EntityKeyList" + "EntityKeyList", new XElement(Keys + "EntityKey", new XElement(Keys + "KeyData", new XElement(Keys + "KeyField", new XElement(Keys + "Field", "RecId"), new XElement(Keys + "Value", "999999"))))) };
-            FaultException<AifFault> fault = Server.Fault(service, s => s.Read(new RetailStoresServiceReadRequest { _entityKeyList = unknown }));
+            FaultException<AifFault> fault = Server.Fault(service, s => s.Read(new RetailStoresServiceReadRequest { _entityKeyList = Unknown() }));
             Assert.Contains(fault.Detail.InfologMessageList, m => m.InfologMessageType == InfologMessageType.Error && m.Message == "Document '999999' does not exist.");
         }
     }
