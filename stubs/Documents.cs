@@ -193,9 +193,7 @@ namespace Dynamics.Ax.Application
 
         public void Update(AifEntityKeyList keys, ApplicationDocument document)
         {
-            List<long> recIds = AifEntityKeyList.Keys(keys).ToList();
-            recIds.ForEach(recId => Get(recId));
-            foreach (long recId in recIds)
+            foreach (long recId in Existing(keys))
             {
                 Store(recId, document);
             }
@@ -203,14 +201,20 @@ namespace Dynamics.Ax.Application
 
         public void Delete(AifEntityKeyList keys)
         {
-            List<long> recIds = AifEntityKeyList.Keys(keys).ToList();
-            recIds.ForEach(recId => Get(recId));
-            foreach (long recId in recIds)
+            foreach (long recId in Existing(keys))
             {
                 Documents.Remove(recId);
                 ChangedAt.Remove(recId);
                 StandIn.Changed(tableId);
             }
+        }
+
+        /// <summary>The RecIds of the keys given, each found first, so that an unknown key changes nothing.</summary>
+        private List<long> Existing(AifEntityKeyList keys)
+        {
+            List<long> recIds = AifEntityKeyList.Keys(keys).ToList();
+            recIds.ForEach(recId => Get(recId));
+            return recIds;
         }
 
         private XElement Get(long recId)
