@@ -75,7 +75,7 @@ namespace Microsoft.Dynamics.Ax.Services
                 // the local log and the current flags. Its result is passed to the fault as an
                 // extra argument that the other two paths do not supply, so X++ faults and other
                 // faults are built by different overloads.
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
@@ -87,7 +87,7 @@ namespace Microsoft.Dynamics.Ax.Services
                 // reflection was involved.
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 // Any other inner exception is faulted without handleProcessingException. When
                 // InnerException is null the wrapper itself is used, so the fault is never built
@@ -152,14 +152,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -206,14 +206,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -261,14 +261,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -315,14 +315,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -369,14 +369,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -424,14 +424,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -477,14 +477,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -530,14 +530,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -584,14 +584,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -637,14 +637,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -691,14 +691,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -744,14 +744,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -797,14 +797,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -849,14 +849,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -903,14 +903,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -957,14 +957,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1010,14 +1010,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1064,14 +1064,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1117,14 +1117,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1171,14 +1171,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1225,14 +1225,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1278,14 +1278,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1331,14 +1331,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1384,14 +1384,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1436,14 +1436,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1488,14 +1488,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1540,14 +1540,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1591,14 +1591,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1646,14 +1646,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1698,14 +1698,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1750,14 +1750,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1802,14 +1802,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1854,14 +1854,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1905,14 +1905,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -1958,14 +1958,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2010,14 +2010,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2061,14 +2061,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2114,14 +2114,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2165,14 +2165,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2216,14 +2216,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2269,14 +2269,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2324,14 +2324,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2376,14 +2376,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2429,14 +2429,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2481,14 +2481,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2533,14 +2533,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2584,14 +2584,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2636,14 +2636,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2687,14 +2687,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2739,14 +2739,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2790,14 +2790,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2841,14 +2841,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2893,14 +2893,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -2946,14 +2946,14 @@ namespace Microsoft.Dynamics.Ax.Services
             catch (XppException e)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException exception2)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 if (exception2.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException((AifMessage) null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }

@@ -131,7 +131,7 @@ namespace Microsoft.Dynamics.Ax.Services
 
             // Slot 1 is read and cast to the message log object; the call fails if that slot holds
             // anything else.
-            Info info = (Info)(object)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.LoadVar4(1);
+            Info info = (Info)Microsoft.Dynamics.Ax.Xpp.XppObjectBase.LoadVar4(1);
 
             // The message log is indexed from 1 to Num(). With a count of 0 the result is an empty
             // array, never null.
