@@ -77,7 +77,7 @@ namespace Microsoft.Dynamics.Ax.Services
                 // faults are built by different overloads.
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 // Reflection wraps the real exception. The snapshot is taken once, before the type
                 // test, so both branches below hand the same messages to the fault and to finally.
@@ -85,14 +85,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 // An X++ error that arrives wrapped is unwrapped and handled exactly like a direct
                 // XppException. Clients therefore see the same fault shape whether or not
                 // reflection was involved.
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 // Any other inner exception is faulted without handleProcessingException. When
                 // InnerException is null the wrapper itself is used, so the fault is never built
                 // from null.
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -154,14 +154,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -208,14 +208,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -263,14 +263,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -317,14 +317,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -371,14 +371,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -426,14 +426,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -479,14 +479,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -532,14 +532,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -586,14 +586,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -639,14 +639,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -693,14 +693,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -746,14 +746,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -799,14 +799,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -851,14 +851,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -905,14 +905,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -959,14 +959,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1012,14 +1012,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1066,14 +1066,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1119,14 +1119,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1173,14 +1173,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1227,14 +1227,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1280,14 +1280,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1333,14 +1333,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1386,14 +1386,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1438,14 +1438,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1490,14 +1490,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1542,14 +1542,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1593,14 +1593,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1648,14 +1648,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1700,14 +1700,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1752,14 +1752,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1804,14 +1804,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1856,14 +1856,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1907,14 +1907,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -1960,14 +1960,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2012,14 +2012,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2063,14 +2063,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2116,14 +2116,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2167,14 +2167,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2218,14 +2218,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2271,14 +2271,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2326,14 +2326,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2378,14 +2378,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2431,14 +2431,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2483,14 +2483,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2535,14 +2535,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2586,14 +2586,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2638,14 +2638,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2689,14 +2689,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2741,14 +2741,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2792,14 +2792,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2843,14 +2843,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2895,14 +2895,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
@@ -2948,14 +2948,14 @@ namespace Microsoft.Dynamics.Ax.Services
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 throw Helper.CreateFaultException(e, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
-            catch (TargetInvocationException exception2)
+            catch (TargetInvocationException reflectionException)
             {
                 faultInfo = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                if (exception2.InnerException is XppException)
+                if (reflectionException.InnerException is XppException)
                 {
-                    throw Helper.CreateFaultException(exception2.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(reflectionException.InnerException, AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
-                throw Helper.CreateFaultException(exception2.InnerException ?? exception2, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(reflectionException.InnerException ?? reflectionException, faultInfo, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (Exception e)
             {
