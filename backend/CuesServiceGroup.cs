@@ -21,44 +21,44 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         CuesServiceGetLoadedModeledCueGroupResponse CuesService.Getloadedmodeledcuegroup(CuesServiceGetLoadedModeledCueGroupRequest GetLoadedModeledCueGroupRequest)
         {
-            CuesServiceGetLoadedModeledCueGroupResponse CuesServiceGetLoadedModeledCueGroupResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceGetLoadedModeledCueGroupResponse cuesServiceGetLoadedModeledCueGroupResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
             // Created before the try, so the caller gets a response object even when the operation
             // has nothing to fill in.
-            CuesServiceGetLoadedModeledCueGroupResponse1 = new CuesServiceGetLoadedModeledCueGroupResponse();
+            cuesServiceGetLoadedModeledCueGroupResponse = new CuesServiceGetLoadedModeledCueGroupResponse();
             // A new application service is created per call, so no state is kept between calls
             // here. The interceptor hooks receive this same instance.
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
             // Used only on the X++ error paths, as the log passed to handleProcessingException.
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
             // This stays null unless integration is enabled. Both hook calls are guarded by the
             // same flag, so the after hook only runs where this method created the interceptor.
-            AifWcfInterceptor1 = null;
+            aifWcfInterceptor = null;
             // Null means the infolog has not been read yet; the finally block tests for it to
             // decide whether to read it itself.
-            InfologMessages1 = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     // This runs with the same service instance before the operation. If it throws,
                     // the operation never runs and the error is turned into a fault like any
                     // other.
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
                 // Request fields are passed by position: cue group name first, table context
                 // second. The application result is stored unchanged in response.
-                CuesServiceGetLoadedModeledCueGroupResponse1.response = CuesService1.Getloadedmodeledcuegroup(GetLoadedModeledCueGroupRequest.cueGroupName, GetLoadedModeledCueGroupRequest.tableContext);
+                cuesServiceGetLoadedModeledCueGroupResponse.response = cuesService.Getloadedmodeledcuegroup(GetLoadedModeledCueGroupRequest.cueGroupName, GetLoadedModeledCueGroupRequest.tableContext);
                 if (ServiceHelper.IntegrationEnabled)
                 {
                     // Skipped whenever the operation throws, so a before hook can run without a
                     // matching after hook.
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
@@ -66,43 +66,43 @@ namespace Microsoft.Dynamics.Ax.Services
                 // This is read before handleProcessingException runs inside the throw below, so
                 // the fault holds the infolog as it stood when the error surfaced. With
                 // PropagateErrors off, the fault gets no messages (null).
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 // Only X++ errors go through handleProcessingException, with the per-call
                 // AifInfoLog. Its result goes into the fault together with the captured messages
                 // and the two flags that decide how much detail the caller sees.
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
                 // The infolog is read before unwrapping, so the messages are captured for both
                 // branches below.
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 // Calls made through reflection arrive wrapped in TargetInvocationException.
                 // Unwrapping here lets an X++ error raised that way take the same path as one
                 // caught directly, including handleProcessingException.
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
                     // This fault has the same shape as the direct X++ catch, but it is built from
                     // the unwrapped inner exception rather than the wrapper.
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
                     // Causes other than X++ errors skip handleProcessingException. If the wrapper
                     // has no inner exception, the wrapper itself is reported rather than passing
                     // null on.
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
                 // This catch-all takes anything not matched above. It must stay last, because C#
                 // rejects a general catch placed ahead of a more specific one.
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
                 // No handleProcessingException here; the fault is built only from the exception
                 // and the captured messages.
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
@@ -111,10 +111,10 @@ namespace Microsoft.Dynamics.Ax.Services
                 // After a caught error with PropagateErrors set, the list captured in the catch is
                 // reused, so the header and the fault carry the same messages. With
                 // PropagateErrors off, the catch leaves it null and the header gets a fresh read.
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
             // Reached only on success, because every catch ends in a throw.
-            return CuesServiceGetLoadedModeledCueGroupResponse1;
+            return cuesServiceGetLoadedModeledCueGroupResponse;
         }
         /// <summary>
         /// Deletes a cue from a group. The application call returns nothing, so the response is
@@ -122,63 +122,63 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         CuesServiceDeleteCueFromGroupResponse CuesService.Deletecuefromgroup(CuesServiceDeleteCueFromGroupRequest DeleteCueFromGroupRequest)
         {
-            CuesServiceDeleteCueFromGroupResponse CuesServiceDeleteCueFromGroupResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceDeleteCueFromGroupResponse cuesServiceDeleteCueFromGroupResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceDeleteCueFromGroupResponse1 = new CuesServiceDeleteCueFromGroupResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceDeleteCueFromGroupResponse = new CuesServiceDeleteCueFromGroupResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
                 // The arguments go in as cue id, cue group id, cue name; reordering them would
                 // silently pass the wrong values.
-                CuesService1.Deletecuefromgroup(DeleteCueFromGroupRequest.cueId, DeleteCueFromGroupRequest.cueGroupId, DeleteCueFromGroupRequest.cueName);
+                cuesService.Deletecuefromgroup(DeleteCueFromGroupRequest.cueId, DeleteCueFromGroupRequest.cueGroupId, DeleteCueFromGroupRequest.cueName);
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
                 // As in the other operations, this attaches the infolog to the reply header on
                 // both success and failure.
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
             // The response stays empty on success; a failed delete leaves through a fault instead.
-            return CuesServiceDeleteCueFromGroupResponse1;
+            return cuesServiceDeleteCueFromGroupResponse;
         }
         /// <summary>
         /// Returns the sum field names for a cue, identified by cue id and cue name. The X++ list
@@ -186,119 +186,119 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         CuesServiceGetSumFieldListResponse CuesService.Getsumfieldlist(CuesServiceGetSumFieldListRequest GetSumFieldListRequest)
         {
-            CuesServiceGetSumFieldListResponse CuesServiceGetSumFieldListResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceGetSumFieldListResponse cuesServiceGetSumFieldListResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceGetSumFieldListResponse1 = new CuesServiceGetSumFieldListResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceGetSumFieldListResponse = new CuesServiceGetSumFieldListResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
                 // The conversion sits inside the try, so a failure while converting is reported as
                 // a fault and skips the after hook, just like a failure of the call itself.
-                CuesServiceGetSumFieldListResponse1.response = List.XppCollectionToDotNetCollection<string>(CuesService1.Getsumfieldlist(GetSumFieldListRequest.cueId, GetSumFieldListRequest.cueName));
+                cuesServiceGetSumFieldListResponse.response = List.XppCollectionToDotNetCollection<string>(cuesService.Getsumfieldlist(GetSumFieldListRequest.cueId, GetSumFieldListRequest.cueName));
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return CuesServiceGetSumFieldListResponse1;
+            return cuesServiceGetSumFieldListResponse;
         }
         /// <summary>
         /// Deletes a whole cue group by id; the response carries no data.
         /// </summary>
         CuesServiceDeleteCueGroupResponse CuesService.Deletecuegroup(CuesServiceDeleteCueGroupRequest DeleteCueGroupRequest)
         {
-            CuesServiceDeleteCueGroupResponse CuesServiceDeleteCueGroupResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceDeleteCueGroupResponse cuesServiceDeleteCueGroupResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceDeleteCueGroupResponse1 = new CuesServiceDeleteCueGroupResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceDeleteCueGroupResponse = new CuesServiceDeleteCueGroupResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
                 // Only the group id is sent.
-                CuesService1.Deletecuegroup(DeleteCueGroupRequest.cueGroupId);
+                cuesService.Deletecuegroup(DeleteCueGroupRequest.cueGroupId);
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return CuesServiceDeleteCueGroupResponse1;
+            return cuesServiceDeleteCueGroupResponse;
         }
         /// <summary>
         /// Returns a loaded cue group by id. Unlike Getloadedmodeledcuegroup, it takes the group id
@@ -306,116 +306,116 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         CuesServiceGetLoadedCueGroupResponse CuesService.Getloadedcuegroup(CuesServiceGetLoadedCueGroupRequest GetLoadedCueGroupRequest)
         {
-            CuesServiceGetLoadedCueGroupResponse CuesServiceGetLoadedCueGroupResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceGetLoadedCueGroupResponse cuesServiceGetLoadedCueGroupResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceGetLoadedCueGroupResponse1 = new CuesServiceGetLoadedCueGroupResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceGetLoadedCueGroupResponse = new CuesServiceGetLoadedCueGroupResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
-                CuesServiceGetLoadedCueGroupResponse1.response = CuesService1.Getloadedcuegroup(GetLoadedCueGroupRequest.cueGroupId);
+                cuesServiceGetLoadedCueGroupResponse.response = cuesService.Getloadedcuegroup(GetLoadedCueGroupRequest.cueGroupId);
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return CuesServiceGetLoadedCueGroupResponse1;
+            return cuesServiceGetLoadedCueGroupResponse;
         }
         /// <summary>
         /// Looks up a cue group record id from an object id and a host name, passed in that order.
         /// </summary>
         CuesServiceGetCueGroupRecIdResponse CuesService.Getcuegrouprecid(CuesServiceGetCueGroupRecIdRequest GetCueGroupRecIdRequest)
         {
-            CuesServiceGetCueGroupRecIdResponse CuesServiceGetCueGroupRecIdResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceGetCueGroupRecIdResponse cuesServiceGetCueGroupRecIdResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceGetCueGroupRecIdResponse1 = new CuesServiceGetCueGroupRecIdResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceGetCueGroupRecIdResponse = new CuesServiceGetCueGroupRecIdResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
-                CuesServiceGetCueGroupRecIdResponse1.response = CuesService1.Getcuegrouprecid(GetCueGroupRecIdRequest.objectId, GetCueGroupRecIdRequest.hostName);
+                cuesServiceGetCueGroupRecIdResponse.response = cuesService.Getcuegrouprecid(GetCueGroupRecIdRequest.objectId, GetCueGroupRecIdRequest.hostName);
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return CuesServiceGetCueGroupRecIdResponse1;
+            return cuesServiceGetCueGroupRecIdResponse;
         }
         /// <summary>
         /// Saves one cue personalization row for a group and returns the application result in
@@ -423,118 +423,118 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         CuesServiceSaveCuePersonalizationRowResponse CuesService.Savecuepersonalizationrow(CuesServiceSaveCuePersonalizationRowRequest SaveCuePersonalizationRowRequest)
         {
-            CuesServiceSaveCuePersonalizationRowResponse CuesServiceSaveCuePersonalizationRowResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceSaveCuePersonalizationRowResponse cuesServiceSaveCuePersonalizationRowResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceSaveCuePersonalizationRowResponse1 = new CuesServiceSaveCuePersonalizationRowResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceSaveCuePersonalizationRowResponse = new CuesServiceSaveCuePersonalizationRowResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
                 // The cue comes first and the group id second.
-                CuesServiceSaveCuePersonalizationRowResponse1.response = CuesService1.Savecuepersonalizationrow(SaveCuePersonalizationRowRequest.cue, SaveCuePersonalizationRowRequest.cueGroupId);
+                cuesServiceSaveCuePersonalizationRowResponse.response = cuesService.Savecuepersonalizationrow(SaveCuePersonalizationRowRequest.cue, SaveCuePersonalizationRowRequest.cueGroupId);
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return CuesServiceSaveCuePersonalizationRowResponse1;
+            return cuesServiceSaveCuePersonalizationRowResponse;
         }
         /// <summary>
         /// Returns the sum for a modeled cue, given by cue name, table context and cue group id.
         /// </summary>
         CuesServiceGetModeledCueSumResponse CuesService.Getmodeledcuesum(CuesServiceGetModeledCueSumRequest GetModeledCueSumRequest)
         {
-            CuesServiceGetModeledCueSumResponse CuesServiceGetModeledCueSumResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceGetModeledCueSumResponse cuesServiceGetModeledCueSumResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceGetModeledCueSumResponse1 = new CuesServiceGetModeledCueSumResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceGetModeledCueSumResponse = new CuesServiceGetModeledCueSumResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
                 // Unlike Getmodeledcuecount, this call also needs the cue group id.
-                CuesServiceGetModeledCueSumResponse1.response = CuesService1.Getmodeledcuesum(GetModeledCueSumRequest.cueName, GetModeledCueSumRequest.tableContext, GetModeledCueSumRequest.cueGroupId);
+                cuesServiceGetModeledCueSumResponse.response = cuesService.Getmodeledcuesum(GetModeledCueSumRequest.cueName, GetModeledCueSumRequest.tableContext, GetModeledCueSumRequest.cueGroupId);
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return CuesServiceGetModeledCueSumResponse1;
+            return cuesServiceGetModeledCueSumResponse;
         }
         /// <summary>
         /// Creates and returns a new cue group from a group name, a modeled cue group and a host
@@ -542,59 +542,59 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         CuesServiceGetNewCueGroupResponse CuesService.Getnewcuegroup(CuesServiceGetNewCueGroupRequest GetNewCueGroupRequest)
         {
-            CuesServiceGetNewCueGroupResponse CuesServiceGetNewCueGroupResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceGetNewCueGroupResponse cuesServiceGetNewCueGroupResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceGetNewCueGroupResponse1 = new CuesServiceGetNewCueGroupResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceGetNewCueGroupResponse = new CuesServiceGetNewCueGroupResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
                 // The arguments go in as group name, modeled cue group, host name.
-                CuesServiceGetNewCueGroupResponse1.response = CuesService1.Getnewcuegroup(GetNewCueGroupRequest.groupName, GetNewCueGroupRequest.modeledCueGroup, GetNewCueGroupRequest.hostName);
+                cuesServiceGetNewCueGroupResponse.response = cuesService.Getnewcuegroup(GetNewCueGroupRequest.groupName, GetNewCueGroupRequest.modeledCueGroup, GetNewCueGroupRequest.hostName);
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return CuesServiceGetNewCueGroupResponse1;
+            return cuesServiceGetNewCueGroupResponse;
         }
         /// <summary>
         /// Returns the sum for a cue by id; Getcuecount is the count counterpart with the same
@@ -602,116 +602,116 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         CuesServiceGetCueSumResponse CuesService.Getcuesum(CuesServiceGetCueSumRequest GetCueSumRequest)
         {
-            CuesServiceGetCueSumResponse CuesServiceGetCueSumResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceGetCueSumResponse cuesServiceGetCueSumResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceGetCueSumResponse1 = new CuesServiceGetCueSumResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceGetCueSumResponse = new CuesServiceGetCueSumResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
-                CuesServiceGetCueSumResponse1.response = CuesService1.Getcuesum(GetCueSumRequest.cueId);
+                cuesServiceGetCueSumResponse.response = cuesService.Getcuesum(GetCueSumRequest.cueId);
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return CuesServiceGetCueSumResponse1;
+            return cuesServiceGetCueSumResponse;
         }
         /// <summary>
         /// Returns a cue by cue id, cue group id and modeled cue name.
         /// </summary>
         CuesServiceGetCueResponse CuesService.Getcue(CuesServiceGetCueRequest GetCueRequest)
         {
-            CuesServiceGetCueResponse CuesServiceGetCueResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceGetCueResponse cuesServiceGetCueResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceGetCueResponse1 = new CuesServiceGetCueResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceGetCueResponse = new CuesServiceGetCueResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
-                CuesServiceGetCueResponse1.response = CuesService1.Getcue(GetCueRequest.cueId, GetCueRequest.cueGroupId, GetCueRequest.modeledCueName);
+                cuesServiceGetCueResponse.response = cuesService.Getcue(GetCueRequest.cueId, GetCueRequest.cueGroupId, GetCueRequest.modeledCueName);
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return CuesServiceGetCueResponse1;
+            return cuesServiceGetCueResponse;
         }
         /// <summary>
         /// Returns a cue group by id. The value is passed through without conversion, unlike the
@@ -719,116 +719,116 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         CuesServiceGetCueGroupResponse CuesService.Getcuegroup(CuesServiceGetCueGroupRequest GetCueGroupRequest)
         {
-            CuesServiceGetCueGroupResponse CuesServiceGetCueGroupResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceGetCueGroupResponse cuesServiceGetCueGroupResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceGetCueGroupResponse1 = new CuesServiceGetCueGroupResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceGetCueGroupResponse = new CuesServiceGetCueGroupResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
-                CuesServiceGetCueGroupResponse1.response = CuesService1.Getcuegroup(GetCueGroupRequest.cueGroupId);
+                cuesServiceGetCueGroupResponse.response = cuesService.Getcuegroup(GetCueGroupRequest.cueGroupId);
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return CuesServiceGetCueGroupResponse1;
+            return cuesServiceGetCueGroupResponse;
         }
         /// <summary>
         /// Returns the count for a cue by id.
         /// </summary>
         CuesServiceGetCueCountResponse CuesService.Getcuecount(CuesServiceGetCueCountRequest GetCueCountRequest)
         {
-            CuesServiceGetCueCountResponse CuesServiceGetCueCountResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceGetCueCountResponse cuesServiceGetCueCountResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceGetCueCountResponse1 = new CuesServiceGetCueCountResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceGetCueCountResponse = new CuesServiceGetCueCountResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
-                CuesServiceGetCueCountResponse1.response = CuesService1.Getcuecount(GetCueCountRequest.cueId);
+                cuesServiceGetCueCountResponse.response = cuesService.Getcuecount(GetCueCountRequest.cueId);
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return CuesServiceGetCueCountResponse1;
+            return cuesServiceGetCueCountResponse;
         }
         /// <summary>
         /// Returns the count for a modeled cue by cue name and table context. Unlike
@@ -836,58 +836,58 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         CuesServiceGetModeledCueCountResponse CuesService.Getmodeledcuecount(CuesServiceGetModeledCueCountRequest GetModeledCueCountRequest)
         {
-            CuesServiceGetModeledCueCountResponse CuesServiceGetModeledCueCountResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceGetModeledCueCountResponse cuesServiceGetModeledCueCountResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceGetModeledCueCountResponse1 = new CuesServiceGetModeledCueCountResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceGetModeledCueCountResponse = new CuesServiceGetModeledCueCountResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
-                CuesServiceGetModeledCueCountResponse1.response = CuesService1.Getmodeledcuecount(GetModeledCueCountRequest.cueName, GetModeledCueCountRequest.tableContext);
+                cuesServiceGetModeledCueCountResponse.response = cuesService.Getmodeledcuecount(GetModeledCueCountRequest.cueName, GetModeledCueCountRequest.tableContext);
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return CuesServiceGetModeledCueCountResponse1;
+            return cuesServiceGetModeledCueCountResponse;
         }
         /// <summary>
         /// Returns the cues available to a group, as a .NET collection of CueData converted from
@@ -895,121 +895,121 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         CuesServiceGetAvailableCuesResponse CuesService.Getavailablecues(CuesServiceGetAvailableCuesRequest GetAvailableCuesRequest)
         {
-            CuesServiceGetAvailableCuesResponse CuesServiceGetAvailableCuesResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceGetAvailableCuesResponse cuesServiceGetAvailableCuesResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceGetAvailableCuesResponse1 = new CuesServiceGetAvailableCuesResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceGetAvailableCuesResponse = new CuesServiceGetAvailableCuesResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
                 // As in Getsumfieldlist, the conversion is inside the try, so conversion errors
                 // become faults and the after hook is skipped.
-                CuesServiceGetAvailableCuesResponse1.response = List.XppCollectionToDotNetCollection<global::Dynamics.Ax.Application.CueData>(CuesService1.Getavailablecues(GetAvailableCuesRequest.cueGroupId));
+                cuesServiceGetAvailableCuesResponse.response = List.XppCollectionToDotNetCollection<global::Dynamics.Ax.Application.CueData>(cuesService.Getavailablecues(GetAvailableCuesRequest.cueGroupId));
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return CuesServiceGetAvailableCuesResponse1;
+            return cuesServiceGetAvailableCuesResponse;
         }
         /// <summary>
         /// Writes a changed cue group back through the application service; the response is empty.
         /// </summary>
         CuesServiceUpdateCueGroupResponse CuesService.Updatecuegroup(CuesServiceUpdateCueGroupRequest UpdateCueGroupRequest)
         {
-            CuesServiceUpdateCueGroupResponse CuesServiceUpdateCueGroupResponse1;
-            global::Dynamics.Ax.Application.CuesService CuesService1;
-            AifInfoLog AifInfoLog1;
-            AifWcfInterceptor AifWcfInterceptor1;
-            InfologMessage[] InfologMessages1;
+            CuesServiceUpdateCueGroupResponse cuesServiceUpdateCueGroupResponse;
+            global::Dynamics.Ax.Application.CuesService cuesService;
+            AifInfoLog aifInfoLog;
+            AifWcfInterceptor aifWcfInterceptor;
+            InfologMessage[] infologMessages;
             
-            CuesServiceUpdateCueGroupResponse1 = new CuesServiceUpdateCueGroupResponse();
-            CuesService1 = new global::Dynamics.Ax.Application.CuesService();
-            AifInfoLog1 = new global::Dynamics.Ax.Application.AifInfoLog();
-            AifWcfInterceptor1 = null;
-            InfologMessages1 = null;
+            cuesServiceUpdateCueGroupResponse = new CuesServiceUpdateCueGroupResponse();
+            cuesService = new global::Dynamics.Ax.Application.CuesService();
+            aifInfoLog = new global::Dynamics.Ax.Application.AifInfoLog();
+            aifWcfInterceptor = null;
+            infologMessages = null;
             try
             {
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1 = new global::Dynamics.Ax.Application.AifWcfInterceptor();
-                    AifWcfInterceptor1.Beforeserviceoperation(CuesService1);
+                    aifWcfInterceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
+                    aifWcfInterceptor.Beforeserviceoperation(cuesService);
                 }
                 // The whole cue group object from the request is passed as it is; nothing in this
                 // method looks at its contents first.
-                CuesService1.Updatecuegroup(UpdateCueGroupRequest.cueGroup);
+                cuesService.Updatecuegroup(UpdateCueGroupRequest.cueGroup);
                 if (ServiceHelper.IntegrationEnabled)
                 {
-                    AifWcfInterceptor1.Afterserviceoperation(CuesService1);
+                    aifWcfInterceptor.Afterserviceoperation(cuesService);
                 }
             }
             catch (XppException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (TargetInvocationException ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                XppException XppException1 = ex.InnerException as XppException;
-                if (null != XppException1)
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                XppException xppException = ex.InnerException as XppException;
+                if (null != xppException)
                 {
-                    throw Helper.CreateFaultException(XppException1, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, AifInfoLog1, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, aifInfoLog, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 else
                 {
-                    throw Helper.CreateFaultException(ex.InnerException ?? ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(ex.InnerException ?? ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
             }
             catch (Exception ex)
             {
-                InfologMessages1 = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ex, InfologMessages1, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
+                throw Helper.CreateFaultException(ex, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             finally
             {
-                ServiceHelper.AddInfologToMessageHeader((InfologMessages1 ?? ServiceHelper.GetInfologMessages()));
+                ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
             // Reached only when the update and both hooks completed without throwing.
-            return CuesServiceUpdateCueGroupResponse1;
+            return cuesServiceUpdateCueGroupResponse;
         }
     }
 }
