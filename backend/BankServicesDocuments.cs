@@ -22,10 +22,9 @@ namespace Microsoft.Dynamics.Ax.Services
         {
             // GetExecutingAssembly returns the assembly that holds this code, so moving the class
             // to another assembly changes which assembly is passed to GetSchema.
-            System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             // The namespace URI is part of the wire contract, so changing it breaks clients built
             // against the published schema.
-            return Microsoft.Dynamics.Ax.Services.DataObject.GetSchema(executingAssembly, "DocumentPaging", "DocumentPaging", "http://schemas.microsoft.com/dynamics/2011/02/documents/DocumentPaging", xs);
+            return Microsoft.Dynamics.Ax.Services.DataObject.GetSchema(System.Reflection.Assembly.GetExecutingAssembly(), "DocumentPaging", "DocumentPaging", "http://schemas.microsoft.com/dynamics/2011/02/documents/DocumentPaging", xs);
         }
     }
     
@@ -43,10 +42,9 @@ namespace Microsoft.Dynamics.Ax.Services
         /// <returns>Qualifed name.</returns>
         public static XmlQualifiedName Schema(XmlSchemaSet xs)
         {
-            System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             // EntityKeyPage shares its namespace year with DocumentPaging, not with EntityKeyList,
             // so the key list and key page URIs must not be unified.
-            return Microsoft.Dynamics.Ax.Services.DataObject.GetSchema(executingAssembly, "EntityKeyPage", "EntityKeyPage", "http://schemas.microsoft.com/dynamics/2011/02/documents/EntityKeyPage", xs);
+            return Microsoft.Dynamics.Ax.Services.DataObject.GetSchema(System.Reflection.Assembly.GetExecutingAssembly(), "EntityKeyPage", "EntityKeyPage", "http://schemas.microsoft.com/dynamics/2011/02/documents/EntityKeyPage", xs);
         }
     }
     
@@ -64,11 +62,10 @@ namespace Microsoft.Dynamics.Ax.Services
         /// <returns>Qualifed name.</returns>
         public static XmlQualifiedName Schema(XmlSchemaSet xs)
         {
-            System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             // Unlike the paging, key and criteria types, the second name here differs from the
             // first ("AxdBankStmt" against "BankStmt"), so the two arguments cannot be assumed to
             // always match when adding a type.
-            return Microsoft.Dynamics.Ax.Services.DataObject.GetSchema(executingAssembly, "BankStmt", "AxdBankStmt", "http://schemas.microsoft.com/dynamics/2008/01/documents/BankStmt", xs);
+            return Microsoft.Dynamics.Ax.Services.DataObject.GetSchema(System.Reflection.Assembly.GetExecutingAssembly(), "BankStmt", "AxdBankStmt", "http://schemas.microsoft.com/dynamics/2008/01/documents/BankStmt", xs);
         }
     }
     
@@ -86,10 +83,9 @@ namespace Microsoft.Dynamics.Ax.Services
         /// <returns>Qualifed name.</returns>
         public static XmlQualifiedName Schema(XmlSchemaSet xs)
         {
-            System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             // The ISO statement follows the same pattern as BankStmt, with an "Axd" prefix on the
             // second name only, and keeps its own namespace apart from BankStmt.
-            return Microsoft.Dynamics.Ax.Services.DataObject.GetSchema(executingAssembly, "BankStmtISO", "AxdBankStmtISO", "http://schemas.microsoft.com/dynamics/2008/01/documents/BankStmtISO", xs);
+            return Microsoft.Dynamics.Ax.Services.DataObject.GetSchema(System.Reflection.Assembly.GetExecutingAssembly(), "BankStmtISO", "AxdBankStmtISO", "http://schemas.microsoft.com/dynamics/2008/01/documents/BankStmtISO", xs);
         }
     }
 }
