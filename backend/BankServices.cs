@@ -13,7 +13,7 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         BankStmtISOServiceGetChangedKeysResponse BankStmtISOService.Getchangedkeys(BankStmtISOServiceGetChangedKeysRequest getChangedKeysRequest)
         {
-            BankStmtISOServiceGetChangedKeysResponse aif_response = new BankStmtISOServiceGetChangedKeysResponse();
+            BankStmtISOServiceGetChangedKeysResponse response = new BankStmtISOServiceGetChangedKeysResponse();
             global::Dynamics.Ax.Application.BankStmtISOService svc = new global::Dynamics.Ax.Application.BankStmtISOService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
             global::Dynamics.Ax.Application.AifWcfInterceptor interceptor = null;
@@ -26,24 +26,24 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(svc);
                 }
-                aif_response.response = ((AifEntityKeyPage)Helper.GetDotNetDataObject(svc.Getchangedkeys(((global::Dynamics.Ax.Application.AifDocumentPaging)Helper.GetAxDataObject(getChangedKeysRequest._paging, typeof(global::Dynamics.Ax.Application.AifDocumentPaging))), getChangedKeysRequest._changedDateTime), typeof(AifEntityKeyPage)));
+                response.response = ((AifEntityKeyPage)Helper.GetDotNetDataObject(svc.Getchangedkeys(((global::Dynamics.Ax.Application.AifDocumentPaging)Helper.GetAxDataObject(getChangedKeysRequest._paging, typeof(global::Dynamics.Ax.Application.AifDocumentPaging))), getChangedKeysRequest._changedDateTime), typeof(AifEntityKeyPage)));
                 if (ServiceHelper.IntegrationEnabled == true)
                 {
                     interceptor.Afterserviceoperation(svc);
                 }
             }
-            catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+            catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (System.Reflection.TargetInvocationException reflectEx)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
-                if (ax_ex_xpp != null)
+                Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+                if (xppException != null)
                 {
-                    throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -56,7 +56,7 @@ namespace Microsoft.Dynamics.Ax.Services
             {
                 ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         BankStmtISOServiceFindResponse BankStmtISOService.Find(BankStmtISOServiceFindRequest findRequest)
         {
-            BankStmtISOServiceFindResponse aif_response = new BankStmtISOServiceFindResponse();
+            BankStmtISOServiceFindResponse response = new BankStmtISOServiceFindResponse();
             global::Dynamics.Ax.Application.BankStmtISOService svc = new global::Dynamics.Ax.Application.BankStmtISOService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
             global::Dynamics.Ax.Application.AifWcfInterceptor interceptor = null;
@@ -77,24 +77,24 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(svc);
                 }
-                aif_response.response = ((BankStmtISO)Helper.GetDotNetDataObject(svc.Find(((global::Dynamics.Ax.Application.AifQueryCriteria)Helper.GetAxDataObject(findRequest._queryCriteria, typeof(global::Dynamics.Ax.Application.AifQueryCriteria)))), typeof(BankStmtISO)));
+                response.response = ((BankStmtISO)Helper.GetDotNetDataObject(svc.Find(((global::Dynamics.Ax.Application.AifQueryCriteria)Helper.GetAxDataObject(findRequest._queryCriteria, typeof(global::Dynamics.Ax.Application.AifQueryCriteria)))), typeof(BankStmtISO)));
                 if (ServiceHelper.IntegrationEnabled == true)
                 {
                     interceptor.Afterserviceoperation(svc);
                 }
             }
-            catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+            catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (System.Reflection.TargetInvocationException reflectEx)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
-                if (ax_ex_xpp != null)
+                Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+                if (xppException != null)
                 {
-                    throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -107,7 +107,7 @@ namespace Microsoft.Dynamics.Ax.Services
             {
                 ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         BankStmtISOServiceDeleteResponse BankStmtISOService.Delete(BankStmtISOServiceDeleteRequest deleteRequest)
         {
-            BankStmtISOServiceDeleteResponse aif_response = new BankStmtISOServiceDeleteResponse();
+            BankStmtISOServiceDeleteResponse response = new BankStmtISOServiceDeleteResponse();
             global::Dynamics.Ax.Application.BankStmtISOService svc = new global::Dynamics.Ax.Application.BankStmtISOService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
             global::Dynamics.Ax.Application.AifWcfInterceptor interceptor = null;
@@ -134,18 +134,18 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor.Afterserviceoperation(svc);
                 }
             }
-            catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+            catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (System.Reflection.TargetInvocationException reflectEx)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
-                if (ax_ex_xpp != null)
+                Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+                if (xppException != null)
                 {
-                    throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -158,7 +158,7 @@ namespace Microsoft.Dynamics.Ax.Services
             {
                 ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         BankStmtISOServiceReadResponse BankStmtISOService.Read(BankStmtISOServiceReadRequest readRequest)
         {
-            BankStmtISOServiceReadResponse aif_response = new BankStmtISOServiceReadResponse();
+            BankStmtISOServiceReadResponse response = new BankStmtISOServiceReadResponse();
             global::Dynamics.Ax.Application.BankStmtISOService svc = new global::Dynamics.Ax.Application.BankStmtISOService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
             global::Dynamics.Ax.Application.AifWcfInterceptor interceptor = null;
@@ -179,24 +179,24 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(svc);
                 }
-                aif_response.response = ((BankStmtISO)Helper.GetDotNetDataObject(svc.Read(((global::Dynamics.Ax.Application.AifEntityKeyList)Helper.GetAxDataObject(readRequest._entityKeyList, typeof(global::Dynamics.Ax.Application.AifEntityKeyList)))), typeof(BankStmtISO)));
+                response.response = ((BankStmtISO)Helper.GetDotNetDataObject(svc.Read(((global::Dynamics.Ax.Application.AifEntityKeyList)Helper.GetAxDataObject(readRequest._entityKeyList, typeof(global::Dynamics.Ax.Application.AifEntityKeyList)))), typeof(BankStmtISO)));
                 if (ServiceHelper.IntegrationEnabled == true)
                 {
                     interceptor.Afterserviceoperation(svc);
                 }
             }
-            catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+            catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (System.Reflection.TargetInvocationException reflectEx)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
-                if (ax_ex_xpp != null)
+                Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+                if (xppException != null)
                 {
-                    throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -209,7 +209,7 @@ namespace Microsoft.Dynamics.Ax.Services
             {
                 ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         BankStmtISOServiceGetKeysResponse BankStmtISOService.Getkeys(BankStmtISOServiceGetKeysRequest getKeysRequest)
         {
-            BankStmtISOServiceGetKeysResponse aif_response = new BankStmtISOServiceGetKeysResponse();
+            BankStmtISOServiceGetKeysResponse response = new BankStmtISOServiceGetKeysResponse();
             global::Dynamics.Ax.Application.BankStmtISOService svc = new global::Dynamics.Ax.Application.BankStmtISOService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
             global::Dynamics.Ax.Application.AifWcfInterceptor interceptor = null;
@@ -230,24 +230,24 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(svc);
                 }
-                aif_response.response = ((AifEntityKeyPage)Helper.GetDotNetDataObject(svc.Getkeys(((global::Dynamics.Ax.Application.AifDocumentPaging)Helper.GetAxDataObject(getKeysRequest._paging, typeof(global::Dynamics.Ax.Application.AifDocumentPaging)))), typeof(AifEntityKeyPage)));
+                response.response = ((AifEntityKeyPage)Helper.GetDotNetDataObject(svc.Getkeys(((global::Dynamics.Ax.Application.AifDocumentPaging)Helper.GetAxDataObject(getKeysRequest._paging, typeof(global::Dynamics.Ax.Application.AifDocumentPaging)))), typeof(AifEntityKeyPage)));
                 if (ServiceHelper.IntegrationEnabled == true)
                 {
                     interceptor.Afterserviceoperation(svc);
                 }
             }
-            catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+            catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (System.Reflection.TargetInvocationException reflectEx)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
-                if (ax_ex_xpp != null)
+                Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+                if (xppException != null)
                 {
-                    throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -260,7 +260,7 @@ namespace Microsoft.Dynamics.Ax.Services
             {
                 ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         BankStmtISOServiceCreateResponse BankStmtISOService.Create(BankStmtISOServiceCreateRequest createRequest)
         {
-            BankStmtISOServiceCreateResponse aif_response = new BankStmtISOServiceCreateResponse();
+            BankStmtISOServiceCreateResponse response = new BankStmtISOServiceCreateResponse();
             global::Dynamics.Ax.Application.BankStmtISOService svc = new global::Dynamics.Ax.Application.BankStmtISOService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
             global::Dynamics.Ax.Application.AifWcfInterceptor interceptor = null;
@@ -281,24 +281,24 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(svc);
                 }
-                aif_response.response = ((AifEntityKeyList)Helper.GetDotNetDataObject(svc.Create(((global::Dynamics.Ax.Application.BankStmtISO)Helper.GetAxDataObject(createRequest._bankStmtISO, typeof(global::Dynamics.Ax.Application.BankStmtISO)))), typeof(AifEntityKeyList)));
+                response.response = ((AifEntityKeyList)Helper.GetDotNetDataObject(svc.Create(((global::Dynamics.Ax.Application.BankStmtISO)Helper.GetAxDataObject(createRequest._bankStmtISO, typeof(global::Dynamics.Ax.Application.BankStmtISO)))), typeof(AifEntityKeyList)));
                 if (ServiceHelper.IntegrationEnabled == true)
                 {
                     interceptor.Afterserviceoperation(svc);
                 }
             }
-            catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+            catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (System.Reflection.TargetInvocationException reflectEx)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
-                if (ax_ex_xpp != null)
+                Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+                if (xppException != null)
                 {
-                    throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -311,7 +311,7 @@ namespace Microsoft.Dynamics.Ax.Services
             {
                 ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -319,7 +319,7 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         BankStmtServiceCreateResponse BankStmtService.Create(BankStmtServiceCreateRequest createRequest)
         {
-            BankStmtServiceCreateResponse aif_response = new BankStmtServiceCreateResponse();
+            BankStmtServiceCreateResponse response = new BankStmtServiceCreateResponse();
             global::Dynamics.Ax.Application.BankStmtService svc = new global::Dynamics.Ax.Application.BankStmtService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
             global::Dynamics.Ax.Application.AifWcfInterceptor interceptor = null;
@@ -332,24 +332,24 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(svc);
                 }
-                aif_response.response = ((AifEntityKeyList)Helper.GetDotNetDataObject(svc.Create(((global::Dynamics.Ax.Application.BankStmt)Helper.GetAxDataObject(createRequest._bankStmt, typeof(global::Dynamics.Ax.Application.BankStmt)))), typeof(AifEntityKeyList)));
+                response.response = ((AifEntityKeyList)Helper.GetDotNetDataObject(svc.Create(((global::Dynamics.Ax.Application.BankStmt)Helper.GetAxDataObject(createRequest._bankStmt, typeof(global::Dynamics.Ax.Application.BankStmt)))), typeof(AifEntityKeyList)));
                 if (ServiceHelper.IntegrationEnabled == true)
                 {
                     interceptor.Afterserviceoperation(svc);
                 }
             }
-            catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+            catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (System.Reflection.TargetInvocationException reflectEx)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
-                if (ax_ex_xpp != null)
+                Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+                if (xppException != null)
                 {
-                    throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -362,7 +362,7 @@ namespace Microsoft.Dynamics.Ax.Services
             {
                 ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -370,7 +370,7 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         BankStmtServiceReadResponse BankStmtService.Read(BankStmtServiceReadRequest readRequest)
         {
-            BankStmtServiceReadResponse aif_response = new BankStmtServiceReadResponse();
+            BankStmtServiceReadResponse response = new BankStmtServiceReadResponse();
             global::Dynamics.Ax.Application.BankStmtService svc = new global::Dynamics.Ax.Application.BankStmtService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
             global::Dynamics.Ax.Application.AifWcfInterceptor interceptor = null;
@@ -383,24 +383,24 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(svc);
                 }
-                aif_response.response = ((BankStmt)Helper.GetDotNetDataObject(svc.Read(((global::Dynamics.Ax.Application.AifEntityKeyList)Helper.GetAxDataObject(readRequest._entityKeyList, typeof(global::Dynamics.Ax.Application.AifEntityKeyList)))), typeof(BankStmt)));
+                response.response = ((BankStmt)Helper.GetDotNetDataObject(svc.Read(((global::Dynamics.Ax.Application.AifEntityKeyList)Helper.GetAxDataObject(readRequest._entityKeyList, typeof(global::Dynamics.Ax.Application.AifEntityKeyList)))), typeof(BankStmt)));
                 if (ServiceHelper.IntegrationEnabled == true)
                 {
                     interceptor.Afterserviceoperation(svc);
                 }
             }
-            catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+            catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (System.Reflection.TargetInvocationException reflectEx)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
-                if (ax_ex_xpp != null)
+                Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+                if (xppException != null)
                 {
-                    throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -413,7 +413,7 @@ namespace Microsoft.Dynamics.Ax.Services
             {
                 ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -421,7 +421,7 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         BankStmtServiceFindResponse BankStmtService.Find(BankStmtServiceFindRequest findRequest)
         {
-            BankStmtServiceFindResponse aif_response = new BankStmtServiceFindResponse();
+            BankStmtServiceFindResponse response = new BankStmtServiceFindResponse();
             global::Dynamics.Ax.Application.BankStmtService svc = new global::Dynamics.Ax.Application.BankStmtService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
             global::Dynamics.Ax.Application.AifWcfInterceptor interceptor = null;
@@ -434,24 +434,24 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(svc);
                 }
-                aif_response.response = ((BankStmt)Helper.GetDotNetDataObject(svc.Find(((global::Dynamics.Ax.Application.AifQueryCriteria)Helper.GetAxDataObject(findRequest._queryCriteria, typeof(global::Dynamics.Ax.Application.AifQueryCriteria)))), typeof(BankStmt)));
+                response.response = ((BankStmt)Helper.GetDotNetDataObject(svc.Find(((global::Dynamics.Ax.Application.AifQueryCriteria)Helper.GetAxDataObject(findRequest._queryCriteria, typeof(global::Dynamics.Ax.Application.AifQueryCriteria)))), typeof(BankStmt)));
                 if (ServiceHelper.IntegrationEnabled == true)
                 {
                     interceptor.Afterserviceoperation(svc);
                 }
             }
-            catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+            catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (System.Reflection.TargetInvocationException reflectEx)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
-                if (ax_ex_xpp != null)
+                Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+                if (xppException != null)
                 {
-                    throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -464,7 +464,7 @@ namespace Microsoft.Dynamics.Ax.Services
             {
                 ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -472,7 +472,7 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         BankStmtServiceGetKeysResponse BankStmtService.Getkeys(BankStmtServiceGetKeysRequest getKeysRequest)
         {
-            BankStmtServiceGetKeysResponse aif_response = new BankStmtServiceGetKeysResponse();
+            BankStmtServiceGetKeysResponse response = new BankStmtServiceGetKeysResponse();
             global::Dynamics.Ax.Application.BankStmtService svc = new global::Dynamics.Ax.Application.BankStmtService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
             global::Dynamics.Ax.Application.AifWcfInterceptor interceptor = null;
@@ -485,24 +485,24 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(svc);
                 }
-                aif_response.response = ((AifEntityKeyPage)Helper.GetDotNetDataObject(svc.Getkeys(((global::Dynamics.Ax.Application.AifDocumentPaging)Helper.GetAxDataObject(getKeysRequest._paging, typeof(global::Dynamics.Ax.Application.AifDocumentPaging)))), typeof(AifEntityKeyPage)));
+                response.response = ((AifEntityKeyPage)Helper.GetDotNetDataObject(svc.Getkeys(((global::Dynamics.Ax.Application.AifDocumentPaging)Helper.GetAxDataObject(getKeysRequest._paging, typeof(global::Dynamics.Ax.Application.AifDocumentPaging)))), typeof(AifEntityKeyPage)));
                 if (ServiceHelper.IntegrationEnabled == true)
                 {
                     interceptor.Afterserviceoperation(svc);
                 }
             }
-            catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+            catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (System.Reflection.TargetInvocationException reflectEx)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
-                if (ax_ex_xpp != null)
+                Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+                if (xppException != null)
                 {
-                    throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -515,7 +515,7 @@ namespace Microsoft.Dynamics.Ax.Services
             {
                 ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -523,7 +523,7 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         BankStmtServiceGetChangedKeysResponse BankStmtService.Getchangedkeys(BankStmtServiceGetChangedKeysRequest getChangedKeysRequest)
         {
-            BankStmtServiceGetChangedKeysResponse aif_response = new BankStmtServiceGetChangedKeysResponse();
+            BankStmtServiceGetChangedKeysResponse response = new BankStmtServiceGetChangedKeysResponse();
             global::Dynamics.Ax.Application.BankStmtService svc = new global::Dynamics.Ax.Application.BankStmtService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
             global::Dynamics.Ax.Application.AifWcfInterceptor interceptor = null;
@@ -536,24 +536,24 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(svc);
                 }
-                aif_response.response = ((AifEntityKeyPage)Helper.GetDotNetDataObject(svc.Getchangedkeys(((global::Dynamics.Ax.Application.AifDocumentPaging)Helper.GetAxDataObject(getChangedKeysRequest._paging, typeof(global::Dynamics.Ax.Application.AifDocumentPaging))), getChangedKeysRequest._changedDateTime), typeof(AifEntityKeyPage)));
+                response.response = ((AifEntityKeyPage)Helper.GetDotNetDataObject(svc.Getchangedkeys(((global::Dynamics.Ax.Application.AifDocumentPaging)Helper.GetAxDataObject(getChangedKeysRequest._paging, typeof(global::Dynamics.Ax.Application.AifDocumentPaging))), getChangedKeysRequest._changedDateTime), typeof(AifEntityKeyPage)));
                 if (ServiceHelper.IntegrationEnabled == true)
                 {
                     interceptor.Afterserviceoperation(svc);
                 }
             }
-            catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+            catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (System.Reflection.TargetInvocationException reflectEx)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
-                if (ax_ex_xpp != null)
+                Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+                if (xppException != null)
                 {
-                    throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -566,7 +566,7 @@ namespace Microsoft.Dynamics.Ax.Services
             {
                 ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -574,7 +574,7 @@ namespace Microsoft.Dynamics.Ax.Services
         /// </summary>
         BankStmtServiceDeleteResponse BankStmtService.Delete(BankStmtServiceDeleteRequest deleteRequest)
         {
-            BankStmtServiceDeleteResponse aif_response = new BankStmtServiceDeleteResponse();
+            BankStmtServiceDeleteResponse response = new BankStmtServiceDeleteResponse();
             global::Dynamics.Ax.Application.BankStmtService svc = new global::Dynamics.Ax.Application.BankStmtService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
             global::Dynamics.Ax.Application.AifWcfInterceptor interceptor = null;
@@ -593,18 +593,18 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor.Afterserviceoperation(svc);
                 }
             }
-            catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+            catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
             catch (System.Reflection.TargetInvocationException reflectEx)
             {
                 infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-                Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
-                if (ax_ex_xpp != null)
+                Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+                if (xppException != null)
                 {
-                    throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
+                    throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
                 }
                 throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);
             }
@@ -617,7 +617,7 @@ namespace Microsoft.Dynamics.Ax.Services
             {
                 ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
             }
-            return aif_response;
+            return response;
         }
     }
 }
