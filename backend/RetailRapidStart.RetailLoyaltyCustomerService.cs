@@ -145,7 +145,7 @@ namespace Microsoft.Dynamics.Ax.Services
         {
             // The Update reply has no body, so this object is only returned when no exception
             // escapes the try block.
-            RetailLoyaltyCustomerServiceUpdateResponse aif_response = new RetailLoyaltyCustomerServiceUpdateResponse();
+            RetailLoyaltyCustomerServiceUpdateResponse response = new RetailLoyaltyCustomerServiceUpdateResponse();
 
             // A new application service and info log are made per call, so no state is shared
             // between requests through these fields.
@@ -179,27 +179,27 @@ namespace Microsoft.Dynamics.Ax.Services
                 interceptor.Afterserviceoperation(svc); 
             }
         }
-        catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+        catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
         {
             // Messages are captured before the fault is built so they can go into the fault when
             // errors propagate; otherwise they stay null and the finally block reads them instead.
             infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
             // handleProcessingException is given the info log of this call and the integration and
             // propagate flags, and its result is passed into the fault with the X++ exception.
-            throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
+            throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
         }
         catch (System.Reflection.TargetInvocationException reflectEx)
         {
             // Calls that go through reflection wrap the real error, so the inner exception decides
             // how the fault is built.
             infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-            Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+            Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
             
             // An X++ error wrapped in reflection is handled the same way as a direct XppException
             // above.
-            if(ax_ex_xpp != null)
+            if(xppException != null)
             {
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
             }
             // Any other inner exception becomes the fault; the wrapper itself is used only when
             // there is no inner exception.
@@ -221,7 +221,7 @@ namespace Microsoft.Dynamics.Ax.Services
         }
             // Reached only when the try block finished without throwing, because every catch block
             // rethrows.
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -233,7 +233,7 @@ namespace Microsoft.Dynamics.Ax.Services
         {
             // Response stays with a null body member if the try block throws, but every catch
             // rethrows, so it is never returned that way.
-            RetailLoyaltyCustomerServiceReadResponse aif_response = new RetailLoyaltyCustomerServiceReadResponse();
+            RetailLoyaltyCustomerServiceReadResponse response = new RetailLoyaltyCustomerServiceReadResponse();
 
             global::Dynamics.Ax.Application.RetailLoyaltyCustomerService svc = new global::Dynamics.Ax.Application.RetailLoyaltyCustomerService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
@@ -251,7 +251,7 @@ namespace Microsoft.Dynamics.Ax.Services
             }
             // Pass all parameters through helper classes.
             // Service implementation method call
-            aif_response.response = ((RetailLoyCust)Helper.GetDotNetDataObject(svc.Read(((global::Dynamics.Ax.Application.AifEntityKeyList)Helper.GetAxDataObject(readRequest._entityKeyList, typeof(global::Dynamics.Ax.Application.AifEntityKeyList)))), typeof(RetailLoyCust)));
+            response.response = ((RetailLoyCust)Helper.GetDotNetDataObject(svc.Read(((global::Dynamics.Ax.Application.AifEntityKeyList)Helper.GetAxDataObject(readRequest._entityKeyList, typeof(global::Dynamics.Ax.Application.AifEntityKeyList)))), typeof(RetailLoyCust)));
             // The after hook runs after the Read result has been converted and stored in the
             // response.
             if (ServiceHelper.IntegrationEnabled == true)            
@@ -259,24 +259,24 @@ namespace Microsoft.Dynamics.Ax.Services
                 interceptor.Afterserviceoperation(svc); 
             }
         }
-        catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+        catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
         {
             // Captured only when errors propagate, so they can ride on the fault.
             infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
             // X++ errors also go through the application's processing-exception handler with this
             // call's log.
-            throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
+            throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
         }
         catch (System.Reflection.TargetInvocationException reflectEx)
         {
             // Reflection wraps the X++ error; it is unwrapped before choosing a fault path.
             infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-            Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+            Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
             
             // Matches the direct XppException path above.
-            if(ax_ex_xpp != null)
+            if(xppException != null)
             {
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
             }
             // Falls back to the wrapper only when no inner exception is set.
             throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);             
@@ -293,7 +293,7 @@ namespace Microsoft.Dynamics.Ax.Services
             ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
         }
             // Returned only after a normal finish; all catch paths throw.
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -304,7 +304,7 @@ namespace Microsoft.Dynamics.Ax.Services
         RetailLoyaltyCustomerServiceCreateResponse RetailLoyaltyCustomerService.Create(RetailLoyaltyCustomerServiceCreateRequest createRequest)
         {
             // Create returns the new record's keys in response.response.
-            RetailLoyaltyCustomerServiceCreateResponse aif_response = new RetailLoyaltyCustomerServiceCreateResponse();
+            RetailLoyaltyCustomerServiceCreateResponse response = new RetailLoyaltyCustomerServiceCreateResponse();
 
             global::Dynamics.Ax.Application.RetailLoyaltyCustomerService svc = new global::Dynamics.Ax.Application.RetailLoyaltyCustomerService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
@@ -322,32 +322,32 @@ namespace Microsoft.Dynamics.Ax.Services
             }
             // Pass all parameters through helper classes.
             // Service implementation method call
-            aif_response.response = ((AifEntityKeyList)Helper.GetDotNetDataObject(svc.Create(((global::Dynamics.Ax.Application.RetailLoyCust)Helper.GetAxDataObject(createRequest._retailLoyCust, typeof(global::Dynamics.Ax.Application.RetailLoyCust)))), typeof(AifEntityKeyList)));
+            response.response = ((AifEntityKeyList)Helper.GetDotNetDataObject(svc.Create(((global::Dynamics.Ax.Application.RetailLoyCust)Helper.GetAxDataObject(createRequest._retailLoyCust, typeof(global::Dynamics.Ax.Application.RetailLoyCust)))), typeof(AifEntityKeyList)));
             // The after hook is skipped if Create or the conversion throws.
             if (ServiceHelper.IntegrationEnabled == true)            
             {
                 interceptor.Afterserviceoperation(svc); 
             }
         }
-        catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+        catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
         {
             // Messages go into the fault only when errors propagate; otherwise the finally block
             // reads them.
             infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
             // handleProcessingException receives this call's log and flags before the fault is
             // built.
-            throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
+            throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
         }
         catch (System.Reflection.TargetInvocationException reflectEx)
         {
             // Unwraps errors raised through reflection.
             infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-            Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+            Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
             
             // A wrapped X++ error takes the same path as a direct one.
-            if(ax_ex_xpp != null)
+            if(xppException != null)
             {
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
             }
             // Uses the inner exception when set, else the wrapper.
             throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);             
@@ -365,7 +365,7 @@ namespace Microsoft.Dynamics.Ax.Services
             ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
         }
             // Reached only when nothing threw.
-            return aif_response;
+            return response;
         }
     }
 }

@@ -116,7 +116,7 @@ namespace Microsoft.Dynamics.Ax.Services
         RetailStoresServiceCreateResponse RetailStoresService.Create(RetailStoresServiceCreateRequest createRequest)
         {
             // The reply body holds the keys of the created store record.
-            RetailStoresServiceCreateResponse aif_response = new RetailStoresServiceCreateResponse();
+            RetailStoresServiceCreateResponse response = new RetailStoresServiceCreateResponse();
 
             global::Dynamics.Ax.Application.RetailStoresService svc = new global::Dynamics.Ax.Application.RetailStoresService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
@@ -135,31 +135,31 @@ namespace Microsoft.Dynamics.Ax.Services
             }
             // Pass all parameters through helper classes.
             // Service implementation method call
-            aif_response.response = ((AifEntityKeyList)Helper.GetDotNetDataObject(svc.Create(((global::Dynamics.Ax.Application.RetailStores)Helper.GetAxDataObject(createRequest._retailStores, typeof(global::Dynamics.Ax.Application.RetailStores)))), typeof(AifEntityKeyList)));
+            response.response = ((AifEntityKeyList)Helper.GetDotNetDataObject(svc.Create(((global::Dynamics.Ax.Application.RetailStores)Helper.GetAxDataObject(createRequest._retailStores, typeof(global::Dynamics.Ax.Application.RetailStores)))), typeof(AifEntityKeyList)));
             // The after hook runs only after Create and the result conversion succeed.
             if (ServiceHelper.IntegrationEnabled == true)            
             {
                 interceptor.Afterserviceoperation(svc); 
             }
         }
-        catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+        catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
         {
             // Captured here only when errors propagate; otherwise the finally block reads the log.
             infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
             // X++ errors pass through the application's processing-exception handler with this
             // call's log.
-            throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
+            throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
         }
         catch (System.Reflection.TargetInvocationException reflectEx)
         {
             // Errors raised through reflection arrive wrapped and are unwrapped below.
             infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-            Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+            Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
             
             // A wrapped X++ error is treated like a direct one.
-            if(ax_ex_xpp != null)
+            if(xppException != null)
             {
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
             }
             // Falls back to the wrapper only when there is no inner exception.
             throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);             
@@ -175,7 +175,7 @@ namespace Microsoft.Dynamics.Ax.Services
             // Adds messages to the reply header on every path.
             ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
         }
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace Microsoft.Dynamics.Ax.Services
         RetailStoresServiceReadResponse RetailStoresService.Read(RetailStoresServiceReadRequest readRequest)
         {
             // The body member stays null if the call fails, but every catch rethrows.
-            RetailStoresServiceReadResponse aif_response = new RetailStoresServiceReadResponse();
+            RetailStoresServiceReadResponse response = new RetailStoresServiceReadResponse();
 
             global::Dynamics.Ax.Application.RetailStoresService svc = new global::Dynamics.Ax.Application.RetailStoresService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
@@ -204,30 +204,30 @@ namespace Microsoft.Dynamics.Ax.Services
             }
             // Pass all parameters through helper classes.
             // Service implementation method call
-            aif_response.response = ((RetailStores)Helper.GetDotNetDataObject(svc.Read(((global::Dynamics.Ax.Application.AifEntityKeyList)Helper.GetAxDataObject(readRequest._entityKeyList, typeof(global::Dynamics.Ax.Application.AifEntityKeyList)))), typeof(RetailStores)));
+            response.response = ((RetailStores)Helper.GetDotNetDataObject(svc.Read(((global::Dynamics.Ax.Application.AifEntityKeyList)Helper.GetAxDataObject(readRequest._entityKeyList, typeof(global::Dynamics.Ax.Application.AifEntityKeyList)))), typeof(RetailStores)));
             // The after hook sees the service only after the result is stored.
             if (ServiceHelper.IntegrationEnabled == true)            
             {
                 interceptor.Afterserviceoperation(svc); 
             }
         }
-        catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+        catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
         {
             // Messages are bound to the fault only when errors propagate.
             infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
             // Same X++ fault path as Create.
-            throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
+            throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
         }
         catch (System.Reflection.TargetInvocationException reflectEx)
         {
             // Unwraps reflection errors.
             infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-            Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+            Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
             
             // A wrapped X++ error takes the X++ path.
-            if(ax_ex_xpp != null)
+            if(xppException != null)
             {
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
             }
             // Uses the inner exception if present.
             throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);             
@@ -244,7 +244,7 @@ namespace Microsoft.Dynamics.Ax.Services
             ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
         }
             // Returned only after a normal finish.
-            return aif_response;
+            return response;
         }
 
         /// <summary>
@@ -255,7 +255,7 @@ namespace Microsoft.Dynamics.Ax.Services
         RetailStoresServiceUpdateResponse RetailStoresService.Update(RetailStoresServiceUpdateRequest updateRequest)
         {
             // Update has an empty reply; success is shown only by the absence of a fault.
-            RetailStoresServiceUpdateResponse aif_response = new RetailStoresServiceUpdateResponse();
+            RetailStoresServiceUpdateResponse response = new RetailStoresServiceUpdateResponse();
 
             global::Dynamics.Ax.Application.RetailStoresService svc = new global::Dynamics.Ax.Application.RetailStoresService();
             global::Dynamics.Ax.Application.AifInfoLog log = new global::Dynamics.Ax.Application.AifInfoLog();
@@ -281,23 +281,23 @@ namespace Microsoft.Dynamics.Ax.Services
                 interceptor.Afterserviceoperation(svc); 
             }
         }
-        catch (Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp)
+        catch (Microsoft.Dynamics.Ax.Xpp.XppException xppException)
         {
             // Captured only when errors propagate.
             infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
             // Same X++ fault path as the other operations.
-            throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
+            throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
         }
         catch (System.Reflection.TargetInvocationException reflectEx)
         {
             // Unwraps reflection errors.
             infologMessages = ServiceHelper.PropagateErrors ? ServiceHelper.GetInfologMessages() : null;
-            Microsoft.Dynamics.Ax.Xpp.XppException ax_ex_xpp = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
+            Microsoft.Dynamics.Ax.Xpp.XppException xppException = reflectEx.InnerException as Microsoft.Dynamics.Ax.Xpp.XppException;
             
             // A wrapped X++ error is handled as a direct one.
-            if(ax_ex_xpp != null)
+            if(xppException != null)
             {
-                throw Helper.CreateFaultException(ax_ex_xpp, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
+                throw Helper.CreateFaultException(xppException, global::Dynamics.Ax.Application.AifRequestProcessor.handleProcessingException(null, log, ServiceHelper.IntegrationEnabled, "", ServiceHelper.PropagateErrors), infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults); 
             }
             // Uses the inner exception when set, else the wrapper.
             throw Helper.CreateFaultException(reflectEx.InnerException != null ? reflectEx.InnerException : reflectEx, infologMessages, ServiceHelper.PropagateErrors, ServiceHelper.IncludeExceptionDetailInFaults);             
@@ -314,7 +314,7 @@ namespace Microsoft.Dynamics.Ax.Services
             ServiceHelper.AddInfologToMessageHeader(infologMessages ?? ServiceHelper.GetInfologMessages());
         }
             // Reached only when nothing threw.
-            return aif_response;
+            return response;
         }
     }
 }
