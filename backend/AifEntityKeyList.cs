@@ -36,10 +36,9 @@ namespace Microsoft.Dynamics.Ax.Services
             // The schema comes from the executing assembly, so the XSD for EntityKeyList has to be
             // embedded in the assembly that holds this class; moving the class to another assembly
             // changes where it is looked up.
-            Assembly a = Assembly.GetExecutingAssembly();
             // The namespace passed here has to match the namespace on every EntityKeyList message
             // body member, or the contract schema and the message parts would not line up.
-            return DataObject.GetSchema(a, "EntityKeyList", "EntityKeyList", "http://schemas.microsoft.com/dynamics/2006/02/documents/EntityKeyList", xs);
+            return DataObject.GetSchema(Assembly.GetExecutingAssembly(), "EntityKeyList", "EntityKeyList", "http://schemas.microsoft.com/dynamics/2006/02/documents/EntityKeyList", xs);
         }
     }
 }

@@ -124,10 +124,9 @@ namespace Microsoft.Dynamics.Ax.Services
         public static XmlQualifiedName Schema(XmlSchemaSet xs)
         {
             // As with AifEntityKeyList, the schema is read from the assembly this code runs in.
-            Assembly a = Assembly.GetExecutingAssembly();
             // The element name and the type name differ here, so the second argument cannot be
             // derived from the first when adding a similar document class.
-            return DataObject.GetSchema(a, "RetailLoyaltyCustomer", "AxdRetailLoyaltyCustomer", "http://schemas.microsoft.com/dynamics/2008/01/documents/RetailLoyaltyCustomer", xs);
+            return DataObject.GetSchema(Assembly.GetExecutingAssembly(), "RetailLoyaltyCustomer", "AxdRetailLoyaltyCustomer", "http://schemas.microsoft.com/dynamics/2008/01/documents/RetailLoyaltyCustomer", xs);
         }
     }
 

@@ -28,10 +28,9 @@ namespace Microsoft.Dynamics.Ax.Services
         public static XmlQualifiedName Schema(XmlSchemaSet xs)
         {
             // The RetailStores schema has to be embedded in the assembly this code runs in.
-            Assembly a = Assembly.GetExecutingAssembly();
             // Element and type names differ; the namespace must match the RetailStores message
             // body members.
-            return DataObject.GetSchema(a, "RetailStores", "AxdRetailStores", "http://schemas.microsoft.com/dynamics/2008/01/documents/RetailStores", xs);
+            return DataObject.GetSchema(Assembly.GetExecutingAssembly(), "RetailStores", "AxdRetailStores", "http://schemas.microsoft.com/dynamics/2008/01/documents/RetailStores", xs);
         }
     }
 }
