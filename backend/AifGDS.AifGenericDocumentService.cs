@@ -860,13 +860,11 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(callObject);
                 }
-                // This takes a query name and returns query metadata. The X++ result is cast to
-                // XppObjectBase and its native pointer is handed to GetQueryMetadataFromXppQuery.
-                // If Getquery returns null, the cast succeeds but GetIntPtr throws
-                // NullReferenceException, which becomes a fault through the catch-all. A result
-                // that is not an XppObjectBase throws InvalidCastException and is reported the
-                // same way.
-                getQueryResponse.response = Helper.GetQueryMetadataFromXppQuery(((XppObjectBase)(callObject.Getquery(getQueryRequest._queryName))).GetIntPtr());
+                // This takes a query name and returns query metadata. The native pointer of the X++
+                // query is handed to GetQueryMetadataFromXppQuery. If Getquery returns null,
+                // GetIntPtr throws NullReferenceException, which becomes a fault through the
+                // catch-all.
+                getQueryResponse.response = Helper.GetQueryMetadataFromXppQuery(callObject.Getquery(getQueryRequest._queryName).GetIntPtr());
                 if (ServiceHelper.IntegrationEnabled)
                 {
                     interceptor.Afterserviceoperation(callObject);

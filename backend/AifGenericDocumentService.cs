@@ -23,7 +23,7 @@ namespace Microsoft.Dynamics.Ax.Services
     {
         /// <summary>
         /// Every operation declares AifFault, so server errors reach clients as typed faults built
-        /// through ServiceHelper.CreateFaultException rather than as generic faults.
+        /// through Helper.CreateFaultException rather than as generic faults.
         /// </summary>
         [OperationContract(Name = "create")]
         [FaultContractAttribute(typeof(AifFault))]

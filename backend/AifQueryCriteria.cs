@@ -22,8 +22,7 @@ namespace Microsoft.Dynamics.Ax.Services
         {
             // The schema is loaded from the assembly that contains this class, so that assembly
             // must carry the QueryCriteria schema.
-            Assembly thisAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-            return GetSchema(thisAssembly, "QueryCriteria", "QueryCriteria", "http://schemas.microsoft.com/dynamics/2006/02/documents/QueryCriteria", xs);
+            return GetSchema(Assembly.GetExecutingAssembly(), "QueryCriteria", "QueryCriteria", "http://schemas.microsoft.com/dynamics/2006/02/documents/QueryCriteria", xs);
         }
     }
 }
