@@ -337,7 +337,7 @@ namespace Microsoft.Dynamics.Ax.Services
         /// This forwards dataSourceRangeValue to Removedatasourcerangetimezoneoffset and returns
         /// its result unconverted. The same try, catch and finally template applies.
         /// </summary>
-        SRSFrameworkServiceRemoveDataSourceRangeTimeZoneOffsetResponse SRSFrameworkService.Removedatasourcerangetimezoneoffset(SRSFrameworkServiceRemoveDataSourceRangeTimeZoneOffsetRequest removeDataSourceRangeTimeZoneOffsetReque)
+        SRSFrameworkServiceRemoveDataSourceRangeTimeZoneOffsetResponse SRSFrameworkService.Removedatasourcerangetimezoneoffset(SRSFrameworkServiceRemoveDataSourceRangeTimeZoneOffsetRequest removeDataSourceRangeTimeZoneOffsetRequest)
         {
             SRSFrameworkServiceRemoveDataSourceRangeTimeZoneOffsetResponse result = new SRSFrameworkServiceRemoveDataSourceRangeTimeZoneOffsetResponse();
             global::Dynamics.Ax.Application.SRSFrameworkService service = new global::Dynamics.Ax.Application.SRSFrameworkService();
@@ -351,7 +351,7 @@ namespace Microsoft.Dynamics.Ax.Services
                     interceptor = new global::Dynamics.Ax.Application.AifWcfInterceptor();
                     interceptor.Beforeserviceoperation(service);
                 }
-                result.response = service.Removedatasourcerangetimezoneoffset(removeDataSourceRangeTimeZoneOffsetReque.dataSourceRangeValue);
+                result.response = service.Removedatasourcerangetimezoneoffset(removeDataSourceRangeTimeZoneOffsetRequest.dataSourceRangeValue);
                 if (ServiceHelper.IntegrationEnabled)
                 {
                     interceptor.Afterserviceoperation(service);

@@ -38,14 +38,9 @@ namespace Microsoft.Dynamics.Ax.Services
         [System.ServiceModel.FaultContract(typeof(Microsoft.Dynamics.Ax.Services.AifFault))]
         Microsoft.Dynamics.Ax.Services.SRSFrameworkServiceGetFullCompanyNameResponse Getfullcompanyname(Microsoft.Dynamics.Ax.Services.SRSFrameworkServiceGetFullCompanyNameRequest getFullCompanyNameRequest);
         
-        /// <summary>
-        /// The parameter name is shorter than the pattern the other operations follow. Keep it as
-        /// it stands unless the wire format of the request has been checked, because renaming a
-        /// parameter can alter the message for parameters that are not message contracts.
-        /// </summary>
         [System.ServiceModel.OperationContract(Name="removeDataSourceRangeTimeZoneOffset")]
         [System.ServiceModel.FaultContract(typeof(Microsoft.Dynamics.Ax.Services.AifFault))]
-        Microsoft.Dynamics.Ax.Services.SRSFrameworkServiceRemoveDataSourceRangeTimeZoneOffsetResponse Removedatasourcerangetimezoneoffset(Microsoft.Dynamics.Ax.Services.SRSFrameworkServiceRemoveDataSourceRangeTimeZoneOffsetRequest removeDataSourceRangeTimeZoneOffsetReque);
+        Microsoft.Dynamics.Ax.Services.SRSFrameworkServiceRemoveDataSourceRangeTimeZoneOffsetResponse Removedatasourcerangetimezoneoffset(Microsoft.Dynamics.Ax.Services.SRSFrameworkServiceRemoveDataSourceRangeTimeZoneOffsetRequest removeDataSourceRangeTimeZoneOffsetRequest);
         
         [System.ServiceModel.OperationContract(Name="getReportProviderClasses")]
         [System.ServiceModel.FaultContract(typeof(Microsoft.Dynamics.Ax.Services.AifFault))]
